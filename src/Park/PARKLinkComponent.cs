@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Park;

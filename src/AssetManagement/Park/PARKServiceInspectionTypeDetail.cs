@@ -4,8 +4,6 @@ using Welririx.Core;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Logging;
 
 
 namespace Welririx.AssetManagement.Park

@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Logging;
-using Welririx.Core.Utils;
 
 
 namespace Welririx.AssetManagement.Park

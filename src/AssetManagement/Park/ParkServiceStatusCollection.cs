@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement.Park
     /// You should put all customized code in this class.
     /// </summary>
     [Serializable()]
-    public class ParkServiceStatusCollection : ParkServiceStatusCollectionBase, IParkServiceStatusCollection, IParkServiceStatusCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
+    public class ParkServiceStatusCollection : ParkServiceStatusCollectionBase, IParkServiceStatusCollection, IParkServiceStatusCollectionBase, IComponentCodeCollection, IComponentCollection, Welririx.Core.Business.IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, IXmlSerializable, ITransactable, IStateManager, IPager, ICollection, IEnumerable, IListSource
     {
         public ParkServiceStatusCollection() : base()
         {

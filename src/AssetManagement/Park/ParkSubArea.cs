@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.Hierarchy;
 
 namespace Welririx.AssetManagement.Park 
 {

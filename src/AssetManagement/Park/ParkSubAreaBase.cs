@@ -5,10 +5,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Hierarchy;
 using Welririx.Core.Data;
-using Welririx.Core.Reflection;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.Park 
 {

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.AssetManagement;
-using Welririx.Attachments.Business;
-using Welririx.Attachments.Rulings;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.AssetManagement.Building;

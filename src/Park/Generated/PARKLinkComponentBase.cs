@@ -8,11 +8,8 @@ using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Resources;
 using Welririx.Core.Data;
-using Welririx.Core.Pools;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentControl;
 
 using Welririx.AssetManagement.Park;
 

@@ -2,11 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Message;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Meta;
 
 namespace Welririx.AssetManagement.Park
 {

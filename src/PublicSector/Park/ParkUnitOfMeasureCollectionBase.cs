@@ -1,29 +1,13 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Security.Permissions;
 using Welririx.Core;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Cryptography;
-using Welririx.Core.Logging;
-using Welririx.Core.HierarchyService;
-using Welririx.Core.UserRoles;
-using Welririx.Core.Context;
 using Welririx.Core.Data;
-using Welririx.Core.Message;
-using Welririx.Core.State;
-using Welririx.Core.Parameters;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Business;
-using Welririx.Core.Options;
-using Welririx.Core.Utility;
-using Welririx.Core.Meta;
-using Welririx.Core.Resources;
-using Welririx.AssetManagement.SystemInformation;
 
 namespace Welririx.AssetManagement.Park
 {

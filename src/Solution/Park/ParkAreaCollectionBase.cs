@@ -5,15 +5,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Querying;
-using Welririx.Core.Data.Providers;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Componentizer;
-using Welririx.Logging;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.Park {
 	[GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Attachments;
-using Welririx.AssetManagement.Attachments.Park;
-using Welririx.AssetManagement.SpatialExtension;
 using Welririx.Core;
 using Welririx.Core.Business;
 

@@ -7,8 +7,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Schema;
 using Welririx.AssetManagement.Park;
 #endregion
 

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attachments;
 using Welririx.AssetManagement;

@@ -11,11 +11,8 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utilities;
-using Welririx.Attachments.Business;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
-using Welririx.Attachments.Rulings;
 using Welririx.AssetManagement.Park;
 using Welririx.Resources;
 

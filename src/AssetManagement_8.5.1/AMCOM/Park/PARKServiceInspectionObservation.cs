@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Park
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Sql;
 
 	/// <summary>
 	/// This class manages Park Service Inspection Observation. This class represents Park Service Inspection Observation with validation and can be used by Asset Management web user interface. 

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Park
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Sql;
 	
 	/// <summary>
 	/// The data collection for Park Service Inspection Observation

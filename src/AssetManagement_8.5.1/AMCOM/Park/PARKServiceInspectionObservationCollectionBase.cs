@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.Park
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Sql;
 	
 	/// <summary>
 	/// Generated base class for Park Service Inspection Observation data collection

@@ -5,13 +5,9 @@ namespace Welririx.AssetManagement.Park
 	using System.Runtime.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Validation;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Filter;
-	using Welririx.Core.Data.Ordering;
 	using Welririx.Core.Data.Paging;
     using Welririx.Core.Attributes;
-using Welririx.Core.Cache;
     using System.CodeDom.Compiler;
 
     /// <summary>

@@ -5,16 +5,10 @@ using System.Data;
 using System.Collections;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Filter;
-using Welririx.Core.Data.Ordering;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Serialisation;
    using Welririx.Core.Attributes;
-using Welririx.Core.Cache;
-using Welririx.Core.Settings;
 
 
 /// <summary>

@@ -4,18 +4,9 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Validation;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Filter;
-using Welririx.Core.Data.Ordering;
 using Welririx.Core.Data.Paging;
     using Welririx.Core.Attributes;
-using Welririx.Core.Cache;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.Transaction;
-using Welririx.Core.Classification;
-using Welririx.Core.Settings;
 
 
     /// <summary>

@@ -3,13 +3,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.ClientServer;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
-using Welririx.Core.Notes;
-using Welririx.Core.UpgradeApi;
 
 namespace Welririx.AssetManagement.Park {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

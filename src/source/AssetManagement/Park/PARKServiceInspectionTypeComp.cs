@@ -3,16 +3,9 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.UserProfiles;
-using Welririx.Core.SessionManagement;
-using Welririx.Core.Localize;
-using Welririx.Core.Generator;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Serialization;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 using Welririx.AssetManagement;
 
 

@@ -7,14 +7,7 @@ using System.Security;
 using System.Security.Permissions;
 
 using Welririx.Core;                    
-using Welririx.Core.SessionManagement;  
-using Welririx.Core.Serialization;
-using Welririx.Core.Generator;
-using Welririx.Core.Localize;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.UserProfiles;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;

@@ -1,7 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Queries;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

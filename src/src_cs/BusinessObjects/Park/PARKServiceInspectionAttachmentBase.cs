@@ -8,10 +8,7 @@ using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 
-using Welririx.AssetManagement.ServiceProvider;
-using Welririx.AssetManagement.Utility;
 
 namespace Welririx.AssetManagement.Park
 {

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.Park
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.BuildRefs;
     using Welririx.Core.Data.Paging;
     
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -8,8 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Schema;
 using Welririx.AssetManagement.Park;
 
 namespace Welririx.AssetManagement.Park

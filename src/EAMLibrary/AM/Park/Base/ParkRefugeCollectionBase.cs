@@ -1,21 +1,15 @@
 namespace Welririx.AssetManagement.Park {
   using System;
-  using System.ComponentModel;
   using System.Reflection;
   using System.Runtime.Serialization;
   using System.Security.Principal;
   using System.Xml.Serialization;
   using Welririx;
   using Welririx.Core;
-  using Welririx.Core.BatchExtension;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
-  using Welririx.Core.Data.Caching;
   using Welririx.Core.Data.Paging;
-  using Welririx.Core.Security;
   using Welririx.AssetManagement;
-  using Welririx.AssetManagement.BatchExtension;
-  using Welririx.Core.DataConverter.Converter;
   
   
   /// <summary>

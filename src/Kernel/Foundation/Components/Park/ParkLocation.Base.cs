@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Metadata.Reporting;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.Park
@@ -82,7 +80,7 @@ namespace Welririx.AssetManagement.Park
         }
 		#endregion
 		#region UnderlyingDataStore
-        [ClientVisibility(ClientVisibilityAttribute.VisibilityLevel.Hide)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Hide)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get 

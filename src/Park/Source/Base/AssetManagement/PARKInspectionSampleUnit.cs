@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Prefs;
 
 namespace Welririx.AssetManagement.Park
 {

@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.NWStat;
-using Welririx.Core.Services;
-using Welririx.Core.UTILITIES;
 using Welririx.AssetManagement.Park;
 
 namespace Welririx.AssetManagement.Park

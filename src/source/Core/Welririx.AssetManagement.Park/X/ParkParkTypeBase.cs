@@ -3,27 +3,12 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Security;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Portability;
-using Welririx.Core.DataFlow;
-using Welririx.Core.Zones;
-using Welririx.Core.Orm;
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Core.Matching;
-using Welririx.Core.Solution;
-using Welririx.Core.Licensing;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.EnterpriseBase;
-using Welririx.AssetManagement.Validators;
-using Welririx.Common.Utility;
-using Welririx.AssetManagement.ValidatorBase;
 
 namespace Welririx.AssetManagement.Park
 {

@@ -7,8 +7,6 @@ namespace Welririx.AssetManagement.Park {
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Search;
-    using Welririx.Core.Security;
     using Welririx.Resources;
     using Welririx.Planning;
     

@@ -5,9 +5,7 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Command;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

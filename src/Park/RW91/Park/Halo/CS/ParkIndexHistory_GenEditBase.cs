@@ -6,9 +6,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Command;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 

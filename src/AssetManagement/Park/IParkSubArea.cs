@@ -1,0 +1,12 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Park
+{
+	public interface IParkSubAreaBase : IComponentCode
+	{
+	}
+
+	public interface IParkSubArea : IParkSubAreaBase
+	{
+	}
+}

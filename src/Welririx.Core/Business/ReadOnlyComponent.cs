@@ -116,6 +116,11 @@ namespace Welririx.Core.Business
 			{
 				data.SetDirty(name);
 				field.SetValue(data, newValue);
+				if (KeyColumns.Exists(k => string.Equals(k.Column, name, StringComparison.OrdinalIgnoreCase)))
+				{
+					IsLoaded = false;
+					NotifyParent();
+				}
 				InternalOnPropertyChanged(name.ToUpper(), newValue);
 			}
 			if (IsEmptyValue(value))

@@ -43,7 +43,7 @@ namespace Welririx.Core
 		}
 
 		/// <summary>Every table that a component of this library defines, once each.</summary>
-		private static IEnumerable<SchemaTable> GetDataDictionary()
+		private static IList<SchemaTable> GetDataDictionary()
 		{
 			Dictionary<string, SchemaTable> tables = new Dictionary<string, SchemaTable>(StringComparer.OrdinalIgnoreCase);
 			foreach (Type type in typeof(ServerApplication).Assembly.GetTypes())
@@ -61,7 +61,13 @@ namespace Welririx.Core
 					tables.Add(table.Name, table);
 				}
 			}
-			return tables.Values;
+			return new List<SchemaTable>(tables.Values);
+		}
+
+		/// <summary>A schema loader over the Data Dictionary of a provider's database.</summary>
+		public static SchemaLoader GetSchemaLoader(SqliteProvider provider)
+		{
+			return new SchemaLoader(provider.DataDictionary);
 		}
 
 		/// <summary>Creates a component or collection by the full name of its class, for a user.</summary>

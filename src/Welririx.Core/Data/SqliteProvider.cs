@@ -137,9 +137,13 @@ namespace Welririx.Core.Data
 
 		#region Data Dictionary
 
-		/// <summary>Creates every table of the definitions that the database does not have yet, with its null record.</summary>
-		public void CreateMissingTables(IEnumerable<SchemaTable> tables)
+		/// <summary>The table definitions of the Data Dictionary that this database serves.</summary>
+		public IList<SchemaTable> DataDictionary { get; private set; }
+
+		/// <summary>Serves a Data Dictionary: creates every table that the database does not have yet, with its null record.</summary>
+		public void CreateMissingTables(IList<SchemaTable> tables)
 		{
+			DataDictionary = tables;
 			foreach (SchemaTable table in tables)
 			{
 				object found = ExecuteScalar("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = @p0", new object[] { table.Name });

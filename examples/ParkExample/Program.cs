@@ -7,7 +7,7 @@ namespace ParkExample
 {
 	/// <summary>
 	/// Connects to a SQLite database (the file given, or a new one in the temp folder),
-	/// writes park code rows through the real components and reads them back.
+	/// writes park code rows and a park through the real components and reads them back.
 	/// </summary>
 	public static class Program
 	{
@@ -42,6 +42,17 @@ namespace ParkExample
 			{
 				Console.WriteLine("  area '" + each.Code + "' " + each.Description);
 			}
+
+			Park park = new Park();
+			park.SetDataValue("UNITID", "P-001");
+			park.Description = "Central park";
+			park.District = loaded;
+			park.Area = area;
+			Console.WriteLine("Add park P-001: " + park.Add() + " -> key " + park.AssetKey);
+
+			Park loadedPark = new Park();
+			loadedPark.AssetKey = park.AssetKey;
+			Console.WriteLine("Load park " + park.AssetKey + ": " + loadedPark.LoadByKey() + " -> " + loadedPark.Description + ", a " + loadedPark.AssetType.Description + " in district " + loadedPark.District.Code + ", area " + loadedPark.Area.Code);
 			return 0;
 		}
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Welririx.Core;
 using Xunit;
@@ -19,6 +20,25 @@ namespace Park.Tests
 		protected static long Count(string sql)
 		{
 			return Convert.ToInt64(ServerApplication.Provider.ExecuteScalar(sql, null));
+		}
+
+		/// <summary>The codes of a result's entries.</summary>
+		protected static List<long> Codes(Result result)
+		{
+			List<long> codes = new List<long>();
+			for (int i = 0; i < result.Count; i++) codes.Add(result[i].Code);
+			return codes;
+		}
+
+		/// <summary>Adds a code of a code table.</summary>
+		protected static T AddCode<T>(string code, DateTime? expireDate = null) where T : ComponentCode, new()
+		{
+			T component = new T();
+			component.Code = code;
+			component.Description = code + " description";
+			if (expireDate.HasValue) component.ExpireDate = expireDate.Value;
+			Assert.True(component.Add().IsSuccess);
+			return component;
 		}
 	}
 }

@@ -178,7 +178,7 @@ namespace Welririx.Core.Business
 		/// <summary>Tells the parent collection, if any, that this component's key changed, so its rows must be read again.</summary>
 		protected void NotifyParent()
 		{
-			ReadOnlyComponent parent = Parent as ReadOnlyComponent;
+			ComponentCollection parent = Parent as ComponentCollection;
 			if (parent != null)
 			{
 				parent.IsLoaded = false;

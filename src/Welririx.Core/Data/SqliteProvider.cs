@@ -166,6 +166,15 @@ namespace Welririx.Core.Data
 				int rows;
 				Execute(sql.ToString(), null, out rows);
 
+				// the rows that ship with the library for this table, if any
+				using (System.IO.Stream data = typeof(SqliteProvider).Assembly.GetManifestResourceStream("Welririx.Data." + table.Name + ".sql"))
+				{
+					if (data != null)
+					{
+						Execute(new System.IO.StreamReader(data).ReadToEnd(), null, out rows);
+					}
+				}
+
 				if (table.HasNullRec)
 				{
 					List<object> keys = new List<object>();

@@ -1,0 +1,12 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Park
+{
+	public interface IPARKLinkComponentBase : IComponent
+	{
+	}
+
+	public interface IPARKLinkComponent : IPARKLinkComponentBase
+	{
+	}
+}

@@ -1,0 +1,193 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+	public interface ICompoundAsset : IAsset
+	{
+		Result LoadByKey();
+	}
+
+	/// <summary>
+	/// An asset of a kind with its own table (a park, ...): its row in COMP (key and asset type) and its row
+	/// in the kind's table, under one key. The subclass names the kind's table and holds its columns, among
+	/// them COMPKEY, EXPDATE and SEGKEY.
+	/// </summary>
+	[Serializable]
+	public abstract class CompoundAsset : Component, ICompoundAsset
+	{
+		private Asset m_asset = new Asset();
+
+		protected CompoundAsset()
+		{
+		}
+
+		protected CompoundAsset(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		#region Properties
+
+		public virtual int AssetKey
+		{
+			get { return (int)GetDataValue("COMPKEY"); }
+			set { SetDataValue("COMPKEY", value); }
+		}
+
+		/// <summary>The kind of asset, kept in the COMP row.</summary>
+		public virtual IAssetType AssetType
+		{
+			get { return m_asset.AssetType; }
+		}
+
+		public virtual DateTime ExpireDate
+		{
+			get { return (DateTime)GetDataValue("EXPDATE"); }
+			set { SetDataValue("EXPDATE", value); }
+		}
+
+		/// <summary>The street segment (an asset) that this asset lies on.</summary>
+		public virtual IAsset StreetSegment
+		{
+			get
+			{
+				IComponent component = null;
+				if (IsNull("SEGKEY"))
+				{
+					SetDataValue("SEGKEY", 1);
+				}
+				Result result = GetChild("Welririx.AssetManagement.Asset", "StreetSegment", ref component, true);
+				if (result[0].Code == NewChildCode)
+				{
+					((IAssetBase)component).AssetKey = (int)GetDataValue("SEGKEY");
+				}
+				else if (component != null)
+				{
+					SetDataValue("SEGKEY", ((IAssetBase)component).AssetKey);
+				}
+				return (IAsset)component;
+			}
+			set
+			{
+				if (value == null || value.AssetKey == 0)
+				{
+					RemoveChild("Welririx.AssetManagement.Asset", "StreetSegment");
+					SetDataValue("SEGKEY", 1);
+				}
+				else
+				{
+					SetChild("Welririx.AssetManagement.Asset", "StreetSegment", value);
+					SetDataValue("SEGKEY", value.AssetKey);
+				}
+			}
+		}
+
+		#endregion
+
+		#region Methods
+
+		/// <summary>Loads the row of the kind's table and the COMP row with this key.</summary>
+		public override Result LoadByKey()
+		{
+			Result result = base.LoadByKey();
+			if (result.IsSuccess && !result.IsNoDataFound)
+			{
+				m_asset.AssetKey = AssetKey;
+				result += m_asset.LoadByKey();
+			}
+			return result;
+		}
+
+		/// <summary>Adds the COMP row (which gives the key when none is set) and the row of the kind's table.</summary>
+		public override Result Add()
+		{
+			Result result = BeginTransaction("A_CompoundAsset");
+			if (result.IsSuccess)
+			{
+				try
+				{
+					if (!IsNull("COMPKEY"))
+					{
+						m_asset.AssetKey = AssetKey;
+					}
+					result = m_asset.Add();
+					if (result.IsSuccess)
+					{
+						AssetKey = m_asset.AssetKey;
+						result += AddInternal();
+					}
+					if (result.IsSuccess)
+						result += CommitTransaction("A_CompoundAsset");
+					else
+						result += RollBackTransaction("A_CompoundAsset");
+				}
+				catch (Exception exc)
+				{
+					result += RollBackTransaction("A_CompoundAsset");
+					result += new Result(2031, ResultSeverity.Error, exc);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>Updates the row of the kind's table and the COMP row.</summary>
+		public override Result Update()
+		{
+			Result result = BeginTransaction("U_CompoundAsset");
+			if (result.IsSuccess)
+			{
+				try
+				{
+					result = UpdateInternal();
+					if (result.IsSuccess)
+					{
+						m_asset.AssetKey = AssetKey;
+						result += m_asset.Update();
+					}
+					if (result.IsSuccess)
+						result += CommitTransaction("U_CompoundAsset");
+					else
+						result += RollBackTransaction("U_CompoundAsset");
+				}
+				catch (Exception exc)
+				{
+					result += RollBackTransaction("U_CompoundAsset");
+					result += new Result(2032, ResultSeverity.Error, exc);
+				}
+			}
+			return result;
+		}
+
+		/// <summary>Deletes the row of the kind's table and the COMP row.</summary>
+		public override Result Delete()
+		{
+			Result result = BeginTransaction("D_CompoundAsset");
+			if (result.IsSuccess)
+			{
+				try
+				{
+					result = DeleteInternal();
+					if (result.IsSuccess)
+					{
+						m_asset.AssetKey = AssetKey;
+						result += m_asset.Delete();
+					}
+					if (result.IsSuccess)
+						result += CommitTransaction("D_CompoundAsset");
+					else
+						result += RollBackTransaction("D_CompoundAsset");
+				}
+				catch (Exception exc)
+				{
+					result += RollBackTransaction("D_CompoundAsset");
+					result += new Result(2033, ResultSeverity.Error, exc);
+				}
+			}
+			return result;
+		}
+
+		#endregion
+	}
+}

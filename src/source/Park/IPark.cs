@@ -1,0 +1,7 @@
+namespace Welririx.AssetManagement.Park
+{
+	public interface IPark : IParkBase
+	{
+		IPARKServiceInspectionCollection ServiceInspections { get; }
+	}
+}

@@ -13,6 +13,7 @@ namespace Welririx.Core
 	public static class ServerApplication
 	{
 		private static SqliteProvider s_provider;
+		private static Dictionary<int, SpecificEventHandler> s_eventHandlers = new Dictionary<int, SpecificEventHandler>();
 
 		/// <summary>
 		/// Connects the components to a SQLite database and creates the tables of the
@@ -90,10 +91,42 @@ namespace Welririx.Core
 			return component;
 		}
 
+		/// <summary>Registers the caller's handler of the specific event with a key (a key above 1: 1 names no handler).</summary>
+		public static void RegisterSpecificEvent(int handlerKey, SpecificEventHandler handler)
+		{
+			s_eventHandlers[handlerKey] = handler;
+		}
+
+		/// <summary>Runs the handler registered under a key; a key with no handler answers an error.</summary>
+		public static Result InvokeSpecificEvent(int handlerKey, UserInfo userInfo, ref object value, object[] args)
+		{
+			SpecificEventHandler handler;
+			if (!s_eventHandlers.TryGetValue(handlerKey, out handler))
+			{
+				return new Result(2037, ResultSeverity.Error, "No event handler is registered under the key " + handlerKey);
+			}
+			return handler(userInfo, ref value, args);
+		}
+
 		public static DateTime GetDateToday()
 		{
 			return DateTime.Today;
 		}
+	}
+
+	/// <summary>The customer's code run on a specific event: it may set the value, from the arguments.</summary>
+	public delegate Result SpecificEventHandler(UserInfo userInfo, ref object value, object[] args);
+
+	/// <summary>A reference to the handler of a specific event, by its key.</summary>
+	[Serializable]
+	public class SpecificEvent
+	{
+		public SpecificEvent(int handlerKey)
+		{
+			HandlerKey = handlerKey;
+		}
+
+		public int HandlerKey { get; private set; }
 	}
 
 	/// <summary>The user for whom the components work.</summary>

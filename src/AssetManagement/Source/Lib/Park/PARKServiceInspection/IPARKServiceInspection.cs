@@ -1,0 +1,13 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Park
+{
+	public interface IPARKServiceInspectionBase : IComponent
+	{
+		int InspectionNumber { get; set; }
+	}
+
+	public interface IPARKServiceInspection : IPARKServiceInspectionBase
+	{
+	}
+}

@@ -129,9 +129,34 @@ namespace Welririx.Core
 		public int HandlerKey { get; private set; }
 	}
 
-	/// <summary>The user for whom the components work.</summary>
+	/// <summary>The user for whom the components work, with the user's preferences.</summary>
 	[Serializable]
 	public class UserInfo
 	{
+		private Preferences m_preferences = new Preferences();
+
+		public Preferences Preferences
+		{
+			get { return m_preferences; }
+		}
+	}
+
+	/// <summary>A user's preferences, by section and key.</summary>
+	[Serializable]
+	public class Preferences
+	{
+		private Dictionary<string, object> m_values = new Dictionary<string, object>();
+
+		/// <summary>The value of a preference, or null when the user has not set it.</summary>
+		public object Get(string section, string key)
+		{
+			object value;
+			return m_values.TryGetValue(section + "/" + key, out value) ? value : null;
+		}
+
+		public void Set(string section, string key, object value)
+		{
+			m_values[section + "/" + key] = value;
+		}
 	}
 }

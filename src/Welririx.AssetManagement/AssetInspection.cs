@@ -261,6 +261,21 @@ namespace Welririx.AssetManagement
 			return result;
 		}
 
+		/// <summary>Checks that every referenced row exists; reading each reference also carries its key into its column.</summary>
+		protected override Result CheckChildrenInDatabase()
+		{
+			Result result = base.CheckChildrenInDatabase();
+			foreach (IComponent child in new IComponent[] { Asset, AssetType, AssignedTo, InitiatedBy, BudgetNumber, Problem, Priority, Project, InspectionSource })
+			{
+				Result childResult = child.CheckInDatabase();
+				if (!childResult.IsSuccess)
+				{
+					result = result.Add(childResult);
+				}
+			}
+			return result;
+		}
+
 		/// <summary>The classes of a source's type-index links, index history collection and index history.</summary>
 		private static string[] IndexMonikers(AssetInspectionSource source)
 		{

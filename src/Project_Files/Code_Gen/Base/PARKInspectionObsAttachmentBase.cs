@@ -398,7 +398,7 @@ namespace Welririx.AssetManagement.Park {
 						// Set the null record flag to false
 						newTable.HasNullRec = false;
 						newTable.Moniker = "Welririx.AssetManagement.Park.PARKInspectionObsAttachment";
-						newTable.TableType = TableType.ParentChild + TableType.Child;
+						newTable.TableType = TableType.ParentChild | TableType.Child;
 						SchemaColumn newColumn;
 						newColumn = new SchemaColumn();
 						newColumn.Name = "ADDBY";

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Data.Common;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;

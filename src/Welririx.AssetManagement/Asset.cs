@@ -52,6 +52,7 @@ namespace Welririx.AssetManagement
 		{
 			get
 			{
+				if (CanAutoLoad("ASSETTYPE")) LoadByKey();
 				IComponent component = null;
 				if (IsNull("ASSETTYPE"))
 				{

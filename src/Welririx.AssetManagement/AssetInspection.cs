@@ -60,6 +60,11 @@ namespace Welririx.AssetManagement
 	[Serializable]
 	public class AssetInspection : Component, IAssetInspection
 	{
+		// The type-index links, index history collection and index history of the inspections of ParkService, the one source
+		private const string TypeIndexesMoniker = "Welririx.AssetManagement.Park.PARKServiceInspectionTypeIndexCollection";
+		private const string IndexHistoriesMoniker = "Welririx.AssetManagement.Park.PARKIndexHistoryCollection";
+		private const string IndexHistoryMoniker = "Welririx.AssetManagement.Park.PARKIndexHistory";
+
 		private static SchemaTable m_SchemaTable;
 		private AssetInspectionData _assetInspectionData = new AssetInspectionData();
 
@@ -227,8 +232,7 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		public virtual Result CalculateInspectionIndexes(IAssetServiceInspectionCommon inspection)
 		{
-			string[] monikers = IndexMonikers(Source);
-			ComponentCollection typeIndexes = (ComponentCollection)ServerApplication.NewComponent(monikers[0], null, UserInfo);
+			ComponentCollection typeIndexes = (ComponentCollection)ServerApplication.NewComponent(TypeIndexesMoniker, null, UserInfo);
 			Result result = typeIndexes.SetDataValue("INSPTYPEKEY", ((ReadOnlyComponent)inspection).GetDataValue("INSPTYPEKEY"));
 			result += typeIndexes.Load();
 			foreach (ReadOnlyComponent typeIndex in typeIndexes)
@@ -237,7 +241,7 @@ namespace Welririx.AssetManagement
 				{
 					break;
 				}
-				ComponentCollection histories = (ComponentCollection)ServerApplication.NewComponent(monikers[1], null, UserInfo);
+				ComponentCollection histories = (ComponentCollection)ServerApplication.NewComponent(IndexHistoriesMoniker, null, UserInfo);
 				result += histories.SetDataValue("COMPKEY", inspection.Asset.AssetKey);
 				result += histories.SetDataValue("INSPKEY", inspection.InspectionNumber);
 				result += histories.SetDataValue("INDEXKEY", typeIndex.GetDataValue("INDEXKEY"));
@@ -251,7 +255,7 @@ namespace Welririx.AssetManagement
 				}
 				else
 				{
-					Component history = (Component)ServerApplication.NewComponent(monikers[2], null, UserInfo);
+					Component history = (Component)ServerApplication.NewComponent(IndexHistoryMoniker, null, UserInfo);
 					result += history.SetDataValue("COMPKEY", inspection.Asset.AssetKey);
 					result += history.SetDataValue("INSPKEY", inspection.InspectionNumber);
 					result += history.SetDataValue("INDEXKEY", typeIndex.GetDataValue("INDEXKEY"));
@@ -276,20 +280,10 @@ namespace Welririx.AssetManagement
 			return result;
 		}
 
-		/// <summary>The classes of a source's type-index links, index history collection and index history.</summary>
-		private static string[] IndexMonikers(AssetInspectionSource source)
-		{
-			return new string[]
-			{
-				"Welririx.AssetManagement.Park.PARKServiceInspectionTypeIndexCollection",
-				"Welririx.AssetManagement.Park.PARKIndexHistoryCollection",
-				"Welririx.AssetManagement.Park.PARKIndexHistory"
-			};
-		}
-
 		/// <summary>The component that a column refers to, created on first use with the column's key.</summary>
 		private IComponent Reference(string moniker, string property, string column, string childColumn)
 		{
+			if (CanAutoLoad(column)) LoadByKey();
 			IComponent child = null;
 			if (IsNull(column))
 			{

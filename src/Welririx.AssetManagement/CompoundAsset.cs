@@ -53,6 +53,7 @@ namespace Welririx.AssetManagement
 		{
 			get
 			{
+				if (CanAutoLoad("SEGKEY")) LoadByKey();
 				IComponent component = null;
 				if (IsNull("SEGKEY"))
 				{
@@ -103,89 +104,50 @@ namespace Welririx.AssetManagement
 		/// <summary>Adds the COMP row (which gives the key when none is set) and the row of the kind's table.</summary>
 		public override Result Add()
 		{
-			Result result = BeginTransaction("A_CompoundAsset");
-			if (result.IsSuccess)
+			return InTransaction("A_CompoundAsset", 2031, delegate
 			{
-				try
+				if (!IsNull("COMPKEY"))
 				{
-					if (!IsNull("COMPKEY"))
-					{
-						m_asset.AssetKey = AssetKey;
-					}
-					result = m_asset.Add();
-					if (result.IsSuccess)
-					{
-						AssetKey = m_asset.AssetKey;
-						result += AddInternal();
-					}
-					if (result.IsSuccess)
-						result += CommitTransaction("A_CompoundAsset");
-					else
-						result += RollBackTransaction("A_CompoundAsset");
+					m_asset.AssetKey = AssetKey;
 				}
-				catch (Exception exc)
+				Result result = m_asset.Add();
+				if (result.IsSuccess)
 				{
-					result += RollBackTransaction("A_CompoundAsset");
-					result += new Result(2031, ResultSeverity.Error, exc);
+					AssetKey = m_asset.AssetKey;
+					result += AddInternal();
 				}
-			}
-			return result;
+				return result;
+			});
 		}
 
 		/// <summary>Updates the row of the kind's table and the COMP row.</summary>
 		public override Result Update()
 		{
-			Result result = BeginTransaction("U_CompoundAsset");
-			if (result.IsSuccess)
+			return InTransaction("U_CompoundAsset", 2032, delegate
 			{
-				try
+				Result result = UpdateInternal();
+				if (result.IsSuccess)
 				{
-					result = UpdateInternal();
-					if (result.IsSuccess)
-					{
-						m_asset.AssetKey = AssetKey;
-						result += m_asset.Update();
-					}
-					if (result.IsSuccess)
-						result += CommitTransaction("U_CompoundAsset");
-					else
-						result += RollBackTransaction("U_CompoundAsset");
+					m_asset.AssetKey = AssetKey;
+					result += m_asset.Update();
 				}
-				catch (Exception exc)
-				{
-					result += RollBackTransaction("U_CompoundAsset");
-					result += new Result(2032, ResultSeverity.Error, exc);
-				}
-			}
-			return result;
+				return result;
+			});
 		}
 
 		/// <summary>Deletes the row of the kind's table and the COMP row.</summary>
 		public override Result Delete()
 		{
-			Result result = BeginTransaction("D_CompoundAsset");
-			if (result.IsSuccess)
+			return InTransaction("D_CompoundAsset", 2033, delegate
 			{
-				try
+				Result result = DeleteInternal();
+				if (result.IsSuccess)
 				{
-					result = DeleteInternal();
-					if (result.IsSuccess)
-					{
-						m_asset.AssetKey = AssetKey;
-						result += m_asset.Delete();
-					}
-					if (result.IsSuccess)
-						result += CommitTransaction("D_CompoundAsset");
-					else
-						result += RollBackTransaction("D_CompoundAsset");
+					m_asset.AssetKey = AssetKey;
+					result += m_asset.Delete();
 				}
-				catch (Exception exc)
-				{
-					result += RollBackTransaction("D_CompoundAsset");
-					result += new Result(2033, ResultSeverity.Error, exc);
-				}
-			}
-			return result;
+				return result;
+			});
 		}
 
 		#endregion

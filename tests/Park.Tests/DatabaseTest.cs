@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Park;
 using Welririx.Core;
 using Xunit;
 
@@ -30,6 +32,14 @@ namespace Park.Tests
 			return codes;
 		}
 
+		/// <summary>The items of a collection, as one type.</summary>
+		protected static List<T> Items<T>(System.Collections.IEnumerable collection)
+		{
+			List<T> items = new List<T>();
+			foreach (T item in collection) items.Add(item);
+			return items;
+		}
+
 		/// <summary>Adds a code of a code table.</summary>
 		protected static T AddCode<T>(string code, DateTime? expireDate = null) where T : ComponentCode, new()
 		{
@@ -39,6 +49,51 @@ namespace Park.Tests
 			if (expireDate.HasValue) component.ExpireDate = expireDate.Value;
 			Assert.True(component.Add().IsSuccess);
 			return component;
+		}
+
+		protected static PARKServiceInspectionType AddType(string name, DateTime? expireDate = null)
+		{
+			PARKServiceInspectionType type = new PARKServiceInspectionType();
+			type.InspectionType = name;
+			if (expireDate.HasValue) type.ExpireDate = expireDate.Value;
+			Assert.True(type.Add().IsSuccess);
+			return type;
+		}
+
+		protected static PARKServiceInspectionTypeObservation AddObservation(PARKServiceInspectionType type, string code)
+		{
+			PARKServiceInspectionTypeObservation observation = new PARKServiceInspectionTypeObservation();
+			observation.InspectionType = type;
+			observation.ObservationCode = code;
+			Assert.True(observation.Add().IsSuccess);
+			return observation;
+		}
+
+		protected static PARKServiceInspectionTypeObSeverity AddSeverity(PARKServiceInspectionTypeObservation observation, string severity)
+		{
+			PARKServiceInspectionTypeObSeverity degree = new PARKServiceInspectionTypeObSeverity();
+			degree.ObservationDefinitionKey = observation;
+			degree.ObservationSeverity = severity;
+			Assert.True(degree.CreateInspObsDegree().IsSuccess);
+			return degree;
+		}
+
+		protected static AssetIndex AddIndex(string name, int handlerKey)
+		{
+			AssetIndex index = new AssetIndex();
+			index.InspectionIndex = name;
+			index.EventHandler = new SpecificEvent(handlerKey);
+			Assert.True(index.Add().IsSuccess);
+			return index;
+		}
+
+		protected static PARKServiceInspectionTypeIndex AddTypeIndex(PARKServiceInspectionType type, AssetIndex index)
+		{
+			PARKServiceInspectionTypeIndex link = new PARKServiceInspectionTypeIndex();
+			link.InspectionType = type;
+			link.Index = index;
+			Assert.True(link.CreateInspTypeIndex().IsSuccess);
+			return link;
 		}
 	}
 }

@@ -10,51 +10,6 @@ namespace Park.Tests
 {
 	public class InspectionTypeTests : DatabaseTest
 	{
-		protected static PARKServiceInspectionType AddType(string name, DateTime? expireDate = null)
-		{
-			PARKServiceInspectionType type = new PARKServiceInspectionType();
-			type.InspectionType = name;
-			if (expireDate.HasValue) type.ExpireDate = expireDate.Value;
-			Assert.True(type.Add().IsSuccess);
-			return type;
-		}
-
-		protected static PARKServiceInspectionTypeObservation AddObservation(PARKServiceInspectionType type, string code)
-		{
-			PARKServiceInspectionTypeObservation observation = new PARKServiceInspectionTypeObservation();
-			observation.InspectionType = type;
-			observation.ObservationCode = code;
-			Assert.True(observation.Add().IsSuccess);
-			return observation;
-		}
-
-		protected static PARKServiceInspectionTypeObSeverity AddSeverity(PARKServiceInspectionTypeObservation observation, string severity)
-		{
-			PARKServiceInspectionTypeObSeverity degree = new PARKServiceInspectionTypeObSeverity();
-			degree.ObservationDefinitionKey = observation;
-			degree.ObservationSeverity = severity;
-			Assert.True(degree.CreateInspObsDegree().IsSuccess);
-			return degree;
-		}
-
-		protected static AssetIndex AddIndex(string name, int handlerKey)
-		{
-			AssetIndex index = new AssetIndex();
-			index.InspectionIndex = name;
-			index.EventHandler = new SpecificEvent(handlerKey);
-			Assert.True(index.Add().IsSuccess);
-			return index;
-		}
-
-		protected static PARKServiceInspectionTypeIndex AddTypeIndex(PARKServiceInspectionType type, AssetIndex index)
-		{
-			PARKServiceInspectionTypeIndex link = new PARKServiceInspectionTypeIndex();
-			link.InspectionType = type;
-			link.Index = index;
-			Assert.True(link.CreateInspTypeIndex().IsSuccess);
-			return link;
-		}
-
 		[Fact]
 		public void DefineAnInspectionType()
 		{

@@ -32,20 +32,21 @@ namespace Welririx.Core.Business
 
 		public virtual Result Add()
 		{
-			return InTransaction("A_Component", AddInternal);
+			return InTransaction("A_Component", 2031, AddInternal);
 		}
 
 		public virtual Result Update()
 		{
-			return InTransaction("U_Component", UpdateInternal);
+			return InTransaction("U_Component", 2032, UpdateInternal);
 		}
 
 		public virtual Result Delete()
 		{
-			return InTransaction("D_Component", DeleteInternal);
+			return InTransaction("D_Component", 2033, DeleteInternal);
 		}
 
-		private Result InTransaction(string name, Func<Result> work)
+		/// <summary>Runs work in a named transaction: commits when it succeeds, rolls back when it fails or throws.</summary>
+		protected Result InTransaction(string name, long exceptionCode, Func<Result> work)
 		{
 			Result result = BeginTransaction(name);
 			if (result.IsSuccess)
@@ -61,7 +62,7 @@ namespace Welririx.Core.Business
 				catch (Exception exc)
 				{
 					result += RollBackTransaction(name);
-					result += new Result(2031, ResultSeverity.Error, exc);
+					result += new Result(exceptionCode, ResultSeverity.Error, exc);
 				}
 			}
 			return result;

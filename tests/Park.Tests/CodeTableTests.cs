@@ -69,6 +69,11 @@ namespace Park.Tests
 			ParkAreaCollection all = new ParkAreaCollection();
 			Assert.True(all.Load().IsSuccess);
 			Assert.Equal(new[] { " ", "A1", "A2" }, Codes(all));
+
+			Assert.Equal(28011, one.SetDataValue("CODE", 2)[0].Code);
+			Assert.True(one.SetDataValue("CODE", "").IsSuccess);
+			Assert.True(one.Load().IsSuccess);
+			Assert.Equal(3, one.Count);
 		}
 
 		private static string[] Codes(System.Collections.IEnumerable collection)

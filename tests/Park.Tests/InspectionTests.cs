@@ -130,6 +130,8 @@ namespace Park.Tests
 
 			Assert.Equal("Park Inspection: " + inspection.InspectionNumber, loaded.GISToString("GISLabelOneLine"));
 			Assert.Equal("Asset", loaded.LocateProperty);
+			Assert.All(new[] { loaded.GPSXCoordinate, loaded.GPSYCoordinate, loaded.GPSZCoordinate, loaded.GPSFromDistance, loaded.GPSToDistance, loaded.GPSOffset },
+				value => Assert.Equal(-8.988465674311579e+307, value));
 			Assert.Throws<NotSupportedException>(() => loaded.GISToString("GISSearchStreet"));
 		}
 

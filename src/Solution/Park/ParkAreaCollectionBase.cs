@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.Park {
 							NotifyParent();
 							InternalOnPropertyChanged("CODE", _parkAreaBaseData.CODE);
 						}
-						if(value == null)
+						if(Component.IsEmptyValue(value))
 						{
 							_parkAreaBaseData.SetNull("CODE");
 						}

@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement.Park
     {
       get
       {
-        return 8.988465674311579e+307;
+        return -8.988465674311579e+307;
       }
     }
 

@@ -77,6 +77,11 @@ namespace Park.Tests
 			wrongType.InspectionType = unknown;
 			Assert.False(wrongType.Add().IsSuccess);
 
+			int rows;
+			ServerApplication.Provider.Execute("ALTER TABLE ASSETINSP RENAME TO ASSETINSPGONE", null, out rows);
+			Assert.False(NewInspection().Add().IsSuccess);
+			ServerApplication.Provider.Execute("ALTER TABLE ASSETINSPGONE RENAME TO ASSETINSP", null, out rows);
+
 			AddTypeIndex(m_type, AddIndex("UNHANDLED", 3));
 			Result noHandler = NewInspection().Add();
 			Assert.False(noHandler.IsSuccess);

@@ -76,14 +76,12 @@ namespace Welririx.Core.Data
 		private Dictionary<string, string> m_aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		private StringBuilder m_joins = new StringBuilder();
 
-		internal CDBSchema(string productFamily, SchemaTable root, IList<SchemaTable> dataDictionary)
+		internal CDBSchema(SchemaTable root, IList<SchemaTable> dataDictionary)
 		{
-			ProductFamily = productFamily;
 			Root = root;
 			DataDictionary = dataDictionary;
 		}
 
-		internal string ProductFamily { get; private set; }
 		internal SchemaTable Root { get; private set; }
 		internal IList<SchemaTable> DataDictionary { get; private set; }
 
@@ -173,7 +171,7 @@ namespace Welririx.Core.Data
 			{
 				if (string.Equals(table.ProductFamily, productFamily, StringComparison.OrdinalIgnoreCase) && string.Equals(table.CommonID, rootId, StringComparison.OrdinalIgnoreCase))
 				{
-					schema = new CDBSchema(productFamily, table, m_dataDictionary);
+					schema = new CDBSchema(table, m_dataDictionary);
 					return AddToSchemaByCommonID(productFamily, commonIdPath, ref schema);
 				}
 			}

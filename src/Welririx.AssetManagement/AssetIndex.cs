@@ -88,9 +88,9 @@ namespace Welririx.AssetManagement
 		#region Methods
 
 		/// <summary>
-		/// Adds an index history row: when its index names an event handler, the handler computes the value
-		/// for the asset (created from assetMoniker and loaded by key) and the inspection (of class
-		/// inspectionMoniker, by key); then the row is added.
+		/// Adds an index history row: when its index names an event handler, the handler computes the value from
+		/// "Service", the number of the inspection (of class inspectionMoniker) and the asset (of class assetMoniker,
+		/// loaded by key), as PARKIndexHistory.Update does; then the row is added.
 		/// </summary>
 		public static Result Add(IAssetIndexHistory history, string inspectionMoniker, string assetMoniker)
 		{

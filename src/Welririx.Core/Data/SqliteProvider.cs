@@ -187,7 +187,7 @@ namespace Welririx.Core.Data
 			}
 		}
 
-		public static string SqlType(string dataType)
+		private static string SqlType(string dataType)
 		{
 			switch (dataType)
 			{

@@ -90,7 +90,7 @@ namespace Welririx.AssetManagement
 		/// <summary>
 		/// Adds an index history row: when its index names an event handler, the handler computes the value from
 		/// "Service", the number of the inspection (of class inspectionMoniker) and the asset (of class assetMoniker,
-		/// loaded by key), as PARKIndexHistory.Update does; then the row is added.
+		/// loaded by key, a park's inspections loaded when counted), as PARKIndexHistory.Update does; then the row is added.
 		/// </summary>
 		public static Result Add(IAssetIndexHistory history, string inspectionMoniker, string assetMoniker)
 		{
@@ -101,6 +101,7 @@ namespace Welririx.AssetManagement
 				ICompoundAsset asset = (ICompoundAsset)ServerApplication.NewComponent(assetMoniker, null, history.UserInfo);
 				asset.AssetKey = history.Asset.AssetKey;
 				result = asset.LoadByKey();
+				if (asset is Park.IPark) ((Park.IPark)asset).ServiceInspections.AutoLoad = true;
 				object value = null;
 				result += ServerApplication.InvokeSpecificEvent(index.EventHandler.HandlerKey, history.UserInfo, ref value, new object[] { "Service", history.Inspection, asset });
 				if (result.IsSuccess && value != null)

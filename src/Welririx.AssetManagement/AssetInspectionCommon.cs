@@ -38,8 +38,8 @@ namespace Welririx.AssetManagement
 
 			if (fromEnd)
 			{
-				double fromStart = hasTo ? length - to : NullDefault.DoubleDefault;
-				double toStart = hasFrom ? length - from : NullDefault.DoubleDefault;
+				double fromStart = hasTo ? length - to : (hasFrom ? length - from : NullDefault.DoubleDefault);
+				double toStart = hasFrom && hasTo ? length - from : NullDefault.DoubleDefault;
 				from = fromStart;
 				to = toStart;
 			}

@@ -92,7 +92,18 @@ namespace Welririx.AssetManagement
 		/// <summary>Loads the row of the kind's table and the COMP row with this key.</summary>
 		public override Result LoadByKey()
 		{
-			Result result = base.LoadByKey();
+			return LoadAsset(base.LoadByKey());
+		}
+
+		/// <summary>Loads the row of the kind's table with this ID and the COMP row with its key.</summary>
+		public override Result LoadByID()
+		{
+			return LoadAsset(base.LoadByID());
+		}
+
+		/// <summary>Loads the COMP row once the row of the kind's table has been found.</summary>
+		private Result LoadAsset(Result result)
+		{
 			if (result.IsSuccess && !result.IsNoDataFound)
 			{
 				m_asset.AssetKey = AssetKey;
@@ -120,7 +131,7 @@ namespace Welririx.AssetManagement
 			});
 		}
 
-		/// <summary>Updates the row of the kind's table and the COMP row.</summary>
+		/// <summary>Updates the row of the kind's table and the COMP row, read first when it is not loaded.</summary>
 		public override Result Update()
 		{
 			return InTransaction("U_CompoundAsset", 2032, delegate
@@ -129,6 +140,7 @@ namespace Welririx.AssetManagement
 				if (result.IsSuccess)
 				{
 					m_asset.AssetKey = AssetKey;
+					if (!m_asset.IsLoaded) result += m_asset.LoadByKey();
 					result += m_asset.Update();
 				}
 				return result;

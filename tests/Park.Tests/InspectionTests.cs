@@ -56,7 +56,7 @@ namespace Park.Tests
 			string mirror = "SELECT COUNT(*) FROM ASSETINSP WHERE SOURCE = 1 AND ASSETTYPE = 18 AND ASSIGNTO = 'JSMITH' AND INSPKEY = " + inspection.InspectionNumber + " AND COMPKEY = " + m_park.AssetKey;
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKSERVICEINSP WHERE INSPKEY = " + inspection.InspectionNumber));
 			Assert.Equal(1, Count(mirror));
-			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKINDHIST WHERE INDEXVAL = " + inspection.InspectionNumber + " AND INSPKEY = " + inspection.InspectionNumber));
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKINDHIST WHERE INDEXVAL = " + (10 + inspection.InspectionNumber) + " AND INSPKEY = " + inspection.InspectionNumber));
 
 			inspection.ReferenceNumber = "REF-1";
 			Assert.True(inspection.Update().IsSuccess);

@@ -27,6 +27,16 @@ namespace Park.Tests
 			typeDetail.InspectionType = type;
 			typeDetail.ServiceInspectionDetail = page;
 			Assert.True(typeDetail.CreateServiceInspTypeDetailLink().IsSuccess);
+			PARKServiceInspectionDetail expiredPage = new PARKServiceInspectionDetail();
+			expiredPage.SetDataValue("EXPIREDATE", DateTime.Today.AddDays(-1));
+			Assert.True(expiredPage.Add().IsSuccess);
+			PARKServiceInspectionTypeDetail expiredLink = new PARKServiceInspectionTypeDetail();
+			expiredLink.InspectionType = type;
+			expiredLink.ServiceInspectionDetail = expiredPage;
+			Assert.Contains(2029, Codes(expiredLink.Add()));
+			PARKServiceInspectionType twin = new PARKServiceInspectionType();
+			twin.InspectionType = "VISUAL";
+			Assert.Contains(2035, Codes(twin.Add()));
 			PARKServiceInspectionTypeComp typeComp = new PARKServiceInspectionTypeComp();
 			typeComp.InspectionType = type;
 			typeComp.ComponentType = AddCode<PARKComponentType>("BENCH");

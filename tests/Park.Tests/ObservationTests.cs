@@ -50,6 +50,10 @@ namespace Park.Tests
 			Assert.True(second.CreateInspObs().IsSuccess);
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKSERVINSPOB WHERE RELDISTFR = 10 AND RELDISTTO = 20 AND OBRATING = 3 AND COMPONENTTYPE = 'BENCH'"));
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKSERVINSPOB WHERE RELDISTFR = 60 AND RELDISTTO = 70"));
+			PARKServiceInspectionObservation single = NewObservation(30, Welririx.Core.Business.NullDefault.DoubleDefault);
+			single.MeasuredFrom = "E";
+			Assert.True(single.Add().IsSuccess);
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKSERVINSPOB WHERE RELDISTFR = 70 AND RELDISTTO IS NULL"));
 
 			first.DistanceTo = 25;
 			Assert.True(first.UpdateInspObs().IsSuccess);
@@ -60,11 +64,19 @@ namespace Park.Tests
 			PARKServiceInspectionObservation third = NewObservation(1, 2);
 			third.ObservationSeverity = unknown;
 			Assert.Contains(8739006, Codes(third.Add()));
+			PARKServiceInspectionTypeObservation expired = new PARKServiceInspectionTypeObservation();
+			expired.InspectionType = m_inspection.InspectionType;
+			expired.ObservationCode = "OLD";
+			expired.SetDataValue("EXPDATE", DateTime.Today.AddDays(-1));
+			Assert.True(expired.Add().IsSuccess);
+			PARKServiceInspectionObservation late = NewObservation(1, 2);
+			late.ObservationDefinition = expired;
+			Assert.Contains(2029, Codes(late.Add()));
 
 			Assert.True(m_inspection.Observations.Load().IsSuccess);
-			Assert.Equal(2, ((ICollection)m_inspection.Observations).Count);
+			Assert.Equal(3, ((ICollection)m_inspection.Observations).Count);
 			Assert.True(second.Delete().IsSuccess);
-			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKSERVINSPOB WHERE OBSKEY > 1"));
+			Assert.Equal(2, Count("SELECT COUNT(*) FROM PARKSERVINSPOB WHERE OBSKEY > 1"));
 		}
 
 		[Theory]

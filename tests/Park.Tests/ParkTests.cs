@@ -36,9 +36,18 @@ namespace Park.Tests
 				new[] { loaded.District.Code, loaded.Area.Code, loaded.Location.Code, loaded.Ownership.Code, loaded.ServiceStatus.Code, loaded.SubArea.Code, loaded.UnitType.Code });
 			Assert.Equal("Park", loaded.AssetType.Description);
 
-			loaded.Description = "Renamed";
-			Assert.True(loaded.UpdateAsset().IsSuccess);
-			Assert.Equal(1, Count("SELECT COUNT(*) FROM COMPPARK WHERE PARKDESC = 'Renamed'"));
+			Welririx.AssetManagement.Park.Park byId = new Welririx.AssetManagement.Park.Park();
+			byId.SetDataValue("UNITID", "P-001");
+			Assert.True(byId.LoadByID().IsSuccess);
+			Assert.Equal("Park", byId.AssetType.Description);
+			byId.Description = "Renamed";
+			Assert.True(byId.UpdateAsset().IsSuccess);
+			Welririx.AssetManagement.Park.Park keyOnly = new Welririx.AssetManagement.Park.Park();
+			keyOnly.AssetKey = park.AssetKey;
+			keyOnly.Description = "Renamed again";
+			Assert.True(keyOnly.Update().IsSuccess);
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM COMPPARK WHERE PARKDESC = 'Renamed again'"));
+			Assert.Equal(1, Count("SELECT COUNT(*) FROM COMP WHERE ASSETTYPE = 18 AND COMPKEY = " + park.AssetKey));
 
 			Assert.True(loaded.Delete().IsSuccess);
 			Assert.Equal(0, Count("SELECT COUNT(*) FROM COMP WHERE COMPKEY = " + park.AssetKey));
@@ -65,6 +74,14 @@ namespace Park.Tests
 			Welririx.AssetManagement.Park.Park empty = new Welririx.AssetManagement.Park.Park();
 			Assert.True(empty.AddAsset().IsSuccess);
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM COMPPARK WHERE DISTRICT = ' ' AND BUDGETKEY = 1 AND COMPKEY = " + empty.AssetKey));
+
+			Welririx.AssetManagement.Park.Park unit = new Welririx.AssetManagement.Park.Park();
+			unit.SetDataValue("UNITID", "U-7");
+			Assert.True(unit.Add().IsSuccess);
+			Welririx.AssetManagement.Park.Park twin = new Welririx.AssetManagement.Park.Park();
+			twin.SetDataValue("UNITID", "U-7");
+			Assert.Contains(2035, Codes(twin.Add()));
+			Assert.Equal(3, Count("SELECT COUNT(*) FROM COMP"));
 		}
 
 		[Fact]

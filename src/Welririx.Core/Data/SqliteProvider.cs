@@ -140,7 +140,7 @@ namespace Welririx.Core.Data
 		/// <summary>The table definitions of the Data Dictionary that this database serves.</summary>
 		public IList<SchemaTable> DataDictionary { get; private set; }
 
-		/// <summary>Serves a Data Dictionary: creates every table that the database does not have yet, with its null record.</summary>
+		/// <summary>Serves a Data Dictionary: creates every table that the database does not have yet, with its unique columns and its null record.</summary>
 		public void CreateMissingTables(IList<SchemaTable> tables)
 		{
 			DataDictionary = tables;
@@ -155,7 +155,7 @@ namespace Welririx.Core.Data
 				StringBuilder sql = new StringBuilder("CREATE TABLE [" + table.Name + "] (");
 				foreach (SchemaColumn column in table.Columns.Values)
 				{
-					sql.Append('[').Append(column.Name).Append("] ").Append(SqlType(column.DataType)).Append(", ");
+					sql.Append('[').Append(column.Name).Append("] ").Append(SqlType(column.DataType)).Append(column.Key == "UNIQUE" ? " UNIQUE, " : ", ");
 				}
 				if (table.PrimaryKeyColl.Count > 0)
 				{

@@ -648,6 +648,17 @@ namespace Welririx.AssetManagement.Park
 
 		#region Public Overrides
 
+		public override bool IsEffective
+		{
+			get
+			{
+				DateTime effectiveDate = (DateTime)GetDataValue("EFFECTIVEDATE");
+				DateTime expireDate = (DateTime)GetDataValue("EXPIREDATE");
+				return (expireDate == NullDefault.DateTimeDefault || expireDate.Date >= DateTime.Now.Date) &&
+					(effectiveDate == NullDefault.DateTimeDefault || effectiveDate.Date <= DateTime.Now.Date);
+			}
+		}
+
 		public override string SystemLicense
 		{
 			get

@@ -758,6 +758,15 @@ namespace Welririx.AssetManagement.Park
 		#endregion // FKRelationships
 
 		#region Public Overrides
+		public override bool IsEffective
+		{
+			get
+			{
+				DateTime expireDate = (DateTime)GetDataValue("EXPDATE");
+				return expireDate == NullDefault.DateTimeDefault || expireDate.Date >= DateTime.Now.Date;
+			}
+		}
+
 		public override string SystemLicense
 		{
 			get

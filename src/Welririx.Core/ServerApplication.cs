@@ -26,8 +26,7 @@ namespace Welririx.Core
 				s_provider.Dispose();
 			}
 			s_provider = new SqliteProvider(connectionString);
-			s_provider.CreateMissingTables(GetDataDictionary());
-			return Result.Success;
+			return s_provider.CreateMissingTables(GetDataDictionary());
 		}
 
 		/// <summary>The provider of the connected database.</summary>

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Xml.Serialization;
 using Welririx.AssetManagement.Park;
 using Welririx.Core;
 using Xunit;
@@ -49,6 +51,11 @@ namespace Park.Tests
 
 			Assert.True(again.Delete().IsSuccess);
 			Assert.True(NewCode(type, "C1").LoadByKey().IsNoDataFound);
+
+			XmlSerializer serializer = new XmlSerializer(type);
+			StringWriter empty = new StringWriter();
+			serializer.Serialize(empty, Activator.CreateInstance(type));
+			Assert.IsType(type, serializer.Deserialize(new StringReader(empty.ToString())));
 		}
 
 		[Fact]

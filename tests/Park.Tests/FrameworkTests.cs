@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Welririx.AssetManagement.Park;
 using Welririx.Core;
 using Xunit;
@@ -53,6 +54,14 @@ namespace Park.Tests
 			Assert.Equal(1, Count("SELECT COUNT(*) FROM PARKDISTRICT WHERE CODE = 'D1' AND DESCRIPT IS NULL AND EXPDATE IS NULL"));
 
 			Assert.False(district.SetDataValue("NOSUCHCOLUMN", "x").IsSuccess);
+		}
+
+		[Fact]
+		public void ConnectingToADatabaseThatCannotTakeTheTablesFails()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "park-test-" + Guid.NewGuid().ToString("N") + ".db");
+			File.WriteAllBytes(file, new byte[0]);
+			Assert.False(ServerApplication.Connect("Data Source=" + file + ";Mode=ReadOnly").IsSuccess);
 		}
 
 		private static ParkDistrict District(string code)

@@ -106,6 +106,19 @@ namespace Park.Tests
 			Assert.Single(table);
 			Assert.Equal("PCI", table[index.InspectionIndexKey]);
 
+			CDBSchema schema = null;
+			SchemaLoader loader = ServerApplication.GetSchemaLoader(ServerApplication.Provider);
+			Assert.True(loader.GenerateSchemaByCommonID("AssetManagement.Park", "PARKServiceInspectionTypeIndex.InspectionType", ref schema).IsSuccess);
+			DataSource source = new DataSource();
+			source.Init(schema, ServerApplication.Provider);
+			DBOperativeCollection select = new DBOperativeCollection();
+			select.Add(new IDOperativeByCommonID("AssetManagement.Park", "PARKServiceInspectionTypeIndex.InspectionType"));
+			select.Add(new IDOperativeByCommonID("AssetManagement.Park", "PARKServiceInspectionTypeIndex.InspectionType.InspectionType"));
+			select.Add(new IDOperativeByCommonID("AssetManagement.Park", "PARKServiceInspectionTypeIndex.InspectionType.InspectionTypeKey"));
+			Welririx.Core.Data.Paging.DataSetPager pager = null;
+			Assert.True(source.Select_AsSingleTable(select, new DBOperativeCollection(), ref pager).IsSuccess);
+			Assert.Equal(new object[] { visual.InspectionTypeKey, "VISUAL", visual.InspectionTypeKey }, pager.Tables[0].Rows[0].ItemArray);
+
 			Result none = new PARKServiceInspectionTypeIndexCollection().GetIndexByInspKey(old.InspectionTypeKey, out table);
 			Assert.True(none.IsNoDataFound);
 			Assert.Empty(table);

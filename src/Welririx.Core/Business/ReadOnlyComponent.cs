@@ -349,7 +349,12 @@ namespace Welririx.Core.Business
 		/// <summary>Reads the columns written by WriteXml, one element each.</summary>
 		public void ReadXml(XmlReader reader)
 		{
+			bool isEmpty = reader.IsEmptyElement;
 			reader.ReadStartElement();
+			if (isEmpty)
+			{
+				return;
+			}
 			while (reader.NodeType == XmlNodeType.Element)
 			{
 				string name = reader.LocalName;

@@ -209,7 +209,8 @@ namespace Welririx.Core.Data
 
 		/// <summary>
 		/// Selects the columns of the select list (a path of a table alone selects all its columns) of the rows
-		/// that meet the where list, into one table whose columns have the physical names and the columns' types.
+		/// that meet the where list, into one table whose columns have the physical names (a name taken already
+		/// gets a number) and the columns' types.
 		/// </summary>
 		public Result Select_AsSingleTable(DBOperativeCollection selectList, DBOperativeCollection whereList, ref DataSetPager result)
 		{
@@ -226,9 +227,9 @@ namespace Welririx.Core.Data
 				}
 				foreach (SchemaColumn each in column == null ? (IEnumerable<SchemaColumn>)m_schema.Root.Columns.Values : new SchemaColumn[] { column })
 				{
-					if (!table.Columns.Contains(each.Name))
+					if (!columns.Contains(alias + ".[" + each.Name + "]"))
 					{
-						table.Columns.Add(each.Name, ClrType(each.DataType));
+						table.Columns.Add(SqliteProvider.FreeColumnName(table, each.Name), ClrType(each.DataType));
 						columns.Add(alias + ".[" + each.Name + "]");
 					}
 				}

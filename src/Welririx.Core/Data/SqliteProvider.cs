@@ -71,7 +71,7 @@ namespace Welririx.Core.Data
 
 		#region Statements
 
-		/// <summary>Runs a SELECT and answers its rows in a table whose columns are named as in the database.</summary>
+		/// <summary>Runs a SELECT and answers its rows in a table whose columns are named as in the database (a name taken already gets a number).</summary>
 		public DataTable Select(string sql, IList<object> parameters)
 		{
 			DataTable table = new DataTable();
@@ -80,7 +80,7 @@ namespace Welririx.Core.Data
 			{
 				for (int i = 0; i < reader.FieldCount; i++)
 				{
-					table.Columns.Add(reader.GetName(i), typeof(object));
+					table.Columns.Add(FreeColumnName(table, reader.GetName(i)), typeof(object));
 				}
 				while (reader.Read())
 				{
@@ -90,6 +90,17 @@ namespace Welririx.Core.Data
 				}
 			}
 			return table;
+		}
+
+		/// <summary>The name, or the name with the first number after it that the table does not have yet.</summary>
+		internal static string FreeColumnName(DataTable table, string name)
+		{
+			string free = name;
+			for (int i = 1; table.Columns.Contains(free); i++)
+			{
+				free = name + i;
+			}
+			return free;
 		}
 
 		/// <summary>Runs a statement; a database error comes back as an error result.</summary>
@@ -140,8 +151,8 @@ namespace Welririx.Core.Data
 		/// <summary>The table definitions of the Data Dictionary that this database serves.</summary>
 		public IList<SchemaTable> DataDictionary { get; private set; }
 
-		/// <summary>Serves a Data Dictionary: creates every table that the database does not have yet, with its unique columns and its null record.</summary>
-		public void CreateMissingTables(IList<SchemaTable> tables)
+		/// <summary>Serves a Data Dictionary: creates every table that the database does not have yet, with its unique columns and its null record; the first database error stops it and is answered.</summary>
+		public Result CreateMissingTables(IList<SchemaTable> tables)
 		{
 			DataDictionary = tables;
 			foreach (SchemaTable table in tables)
@@ -164,27 +175,32 @@ namespace Welririx.Core.Data
 				sql.Length -= 2;
 				sql.Append(')');
 				int rows;
-				Execute(sql.ToString(), null, out rows);
+				Result result = Execute(sql.ToString(), null, out rows);
 
 				// the rows that ship with the library for this table, if any
 				using (System.IO.Stream data = typeof(SqliteProvider).Assembly.GetManifestResourceStream("Welririx.Data." + table.Name + ".sql"))
 				{
-					if (data != null)
+					if (data != null && result.IsSuccess)
 					{
-						Execute(new System.IO.StreamReader(data).ReadToEnd(), null, out rows);
+						result = Execute(new System.IO.StreamReader(data).ReadToEnd(), null, out rows);
 					}
 				}
 
-				if (table.HasNullRec)
+				if (table.HasNullRec && result.IsSuccess)
 				{
 					List<object> keys = new List<object>();
 					foreach (string key in table.PrimaryKeyColl)
 					{
 						keys.Add(table.Columns[key].DataType == "I" ? (object)1 : " ");
 					}
-					Execute("INSERT INTO [" + table.Name + "] ([" + string.Join("], [", table.PrimaryKeyColl) + "]) VALUES (" + ParameterList(keys.Count) + ")", keys, out rows);
+					result = Execute("INSERT INTO [" + table.Name + "] ([" + string.Join("], [", table.PrimaryKeyColl) + "]) VALUES (" + ParameterList(keys.Count) + ")", keys, out rows);
+				}
+				if (!result.IsSuccess)
+				{
+					return result;
 				}
 			}
+			return Result.Success;
 		}
 
 		private static string SqlType(string dataType)

@@ -97,14 +97,22 @@ namespace Welririx.AssetManagement.Park
 			oReturn += BeginTransaction("AddIndexHistory");
 			if (oReturn.IsSuccess)
 			{
-				oReturn += AddInternal();
-				if(oReturn.IsSuccess)
+				try
 				{
-					oReturn += CommitTransaction("AddIndexHistory");
+					oReturn += AddInternal();
+					if(oReturn.IsSuccess)
+					{
+						oReturn += CommitTransaction("AddIndexHistory");
+					}
+					else
+					{
+						oReturn += RollBackTransaction("AddIndexHistory");
+					}
 				}
-				else
+				catch (Exception ex)
 				{
 					oReturn += RollBackTransaction("AddIndexHistory");
+					oReturn += new Result(2031, ResultSeverity.Critical, ex);
 				}
 			}
 			return oReturn;

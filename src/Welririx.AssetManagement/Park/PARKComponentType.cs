@@ -29,7 +29,7 @@ namespace Welririx.AssetManagement.Park {
                     }
                 } catch (Exception e) {
                     result += RollBackTransaction("A_1000_6249");
-                    result += new Result(2031L, ResultSeverity.Error, e);
+                    result += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, e);
                 }
             }
             
@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Park {
                     }
                 } catch (Exception e) {
                     result += RollBackTransaction("U_1000_6249");
-                    result += new Result(2032L, ResultSeverity.Error, e);
+                    result += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, e);
                 }
             }
             
@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.Park {
                     }
                 } catch (Exception e) {
                     result += RollBackTransaction("D_1000_6249");
-                    result += new Result(2033L, ResultSeverity.Error, e);
+                    result += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, e);
                 }
             }
 

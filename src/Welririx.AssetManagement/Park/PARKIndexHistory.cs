@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					oReturn += RollBackTransaction("AddIndexHistory");
-					oReturn += new Result(2031, ResultSeverity.Critical, ex);
+					oReturn += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Critical, ex);
 				}
 			}
 			return oReturn;
@@ -164,7 +164,7 @@ namespace Welririx.AssetManagement.Park
 					catch (Exception ex)
 					{
 						oReturn += RollBackTransaction("U_1000_6029");
-						oReturn += new Result(2032, ResultSeverity.Critical, ex);
+						oReturn += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Critical, ex);
 					}
 				}
 			} 
@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					oReturn += RollBackTransaction("D_1000_6029");
-					oReturn += new Result(2033, ResultSeverity.Critical, ex);
+					oReturn += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Critical, ex);
 				}
 			}
 			return oReturn;

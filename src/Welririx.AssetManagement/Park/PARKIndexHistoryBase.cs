@@ -736,7 +736,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((Welririx.AssetManagement.IAssetBase) oChild).AssetKey = _pARKIndexHistoryBaseData.COMPKEY;
 				else if (oChild != null)
 				{
@@ -784,7 +784,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 				result = GetChild("Welririx.AssetManagement.AssetIndex", "Index", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((Welririx.AssetManagement.IAssetIndex) oChild).InspectionIndexKey = _pARKIndexHistoryBaseData.INDEXKEY;
 				else if (oChild != null)
 				{

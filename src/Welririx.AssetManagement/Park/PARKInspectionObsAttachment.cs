@@ -42,7 +42,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					retVal += RollBackTransaction("A_1000_8142");
-					retVal += new Result(2031L, ResultSeverity.Error, ex);
+					retVal += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return retVal;
@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					retVal += RollBackTransaction("U_1000_8142");
-					retVal += new Result(2032L, ResultSeverity.Error, ex);
+					retVal += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return retVal;
@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					retVal += RollBackTransaction("D_1000_8142");
-					retVal += new Result(2033L, ResultSeverity.Error, ex);
+					retVal += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return retVal;

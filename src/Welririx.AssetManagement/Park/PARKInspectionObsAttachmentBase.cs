@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement.Park {
 					_pARKInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 				results = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref compref, true);
-				if (results[0].Code == 30) {
+				if (results[0].Code == NewChildCode) {
 					((Welririx.Core.Attachments.IAttachment)compref).AttachmentKey = _pARKInspectionObsAttachmentBaseData.ATTCHMTKEY;
 				} else if (compref != null) {
 					_pARKInspectionObsAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachment)compref).AttachmentKey;
@@ -215,7 +215,7 @@ namespace Welririx.AssetManagement.Park {
 					_pARKInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 				}
 				results = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionObservation", "Observation", ref compref, true);
-				if (results[0].Code == 30) {
+				if (results[0].Code == NewChildCode) {
 					((Welririx.AssetManagement.Park.IPARKServiceInspectionObservation)compref).ObservationKey = _pARKInspectionObsAttachmentBaseData.OBSKEY;
 				} else if (compref != null) {
 					_pARKInspectionObsAttachmentBaseData.OBSKEY = ((Welririx.AssetManagement.Park.IPARKServiceInspectionObservation)compref).ObservationKey;
@@ -532,7 +532,7 @@ namespace Welririx.AssetManagement.Park {
 						}
 					}
 					else {
-						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						results = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM":
@@ -552,7 +552,7 @@ namespace Welririx.AssetManagement.Park {
 						}
 					}
 					else {
-						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						results = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "ATTCHMTKEY":
@@ -572,7 +572,7 @@ namespace Welririx.AssetManagement.Park {
 						}
 					}
 					else {
-						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						results = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "DEFATTCHMT":
@@ -592,7 +592,7 @@ namespace Welririx.AssetManagement.Park {
 						}
 					}
 					else {
-						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						results = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY":
@@ -612,7 +612,7 @@ namespace Welririx.AssetManagement.Park {
 						}
 					}
 					else {
-						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						results = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM":
@@ -632,7 +632,7 @@ namespace Welririx.AssetManagement.Park {
 						}
 					}
 					else {
-						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						results = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "OBSKEY":
@@ -652,7 +652,7 @@ namespace Welririx.AssetManagement.Park {
 						}
 					}
 					else {
-						results = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						results = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				default:

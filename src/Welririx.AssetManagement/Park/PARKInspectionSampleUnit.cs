@@ -80,7 +80,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					result += RollBackTransaction("A_1000_7582");
-					result += new Result(2031L, ResultSeverity.Error, e);
+					result += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, e);
 				}
 			}
 
@@ -117,7 +117,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					result += RollBackTransaction("U_1000_7582");
-					result += new Result(2032L, ResultSeverity.Error, e);
+					result += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, e);
 				}
 			}
 
@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					result += RollBackTransaction("D_1000_7582");
-					result += new Result(2033L, ResultSeverity.Error, e);
+					result += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, e);
 				}
 			}
 

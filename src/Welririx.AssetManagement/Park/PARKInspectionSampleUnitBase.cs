@@ -259,7 +259,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 				result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKServiceInspectionBase) oChild).InspectionNumber = _pARKInspectionSampleUnitBaseData.INSPKEY;
 				else if (oChild != null)
 				{
@@ -1009,7 +1009,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1039,7 +1039,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1069,7 +1069,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1099,7 +1099,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1127,7 +1127,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1163,7 +1163,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1193,7 +1193,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1223,7 +1223,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1253,7 +1253,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1283,7 +1283,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1313,7 +1313,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1349,7 +1349,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1379,7 +1379,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -1409,7 +1409,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 				    }
 				    break;
 				}

@@ -79,7 +79,7 @@ namespace Welririx.AssetManagement.Park
 				catch(Exception ex)
 				{
 					oResult += this.RollBackTransaction("A_1000_6355");
-					oResult += new Result(2031, ResultSeverity.Error, ex);
+					oResult += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, ex);
 				}
 			}
 
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Park
 				catch(Exception ex)
 				{
 					oResult += this.RollBackTransaction("U_1000_6355");
-					oResult += new Result(2032, ResultSeverity.Error, ex);
+					oResult += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, ex);
 				}
 			}
 			return oResult;
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.Park
 				catch(Exception ex)
 				{
 					oResult += this.RollBackTransaction("D_1000_6355");
-					oResult += new Result(2033, ResultSeverity.Error, ex);
+					oResult += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, ex);
 				}
 			}
 			

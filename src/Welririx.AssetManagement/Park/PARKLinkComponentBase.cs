@@ -159,7 +159,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKLinkComponentBaseData.SetNotNull("COMPKEY");
 				}
 				_result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref _tempComponent, true);
-				if (_result[0].Code == 30)
+				if (_result[0].Code == NewChildCode)
 				{
 					((Welririx.AssetManagement.IAssetBase)(IAsset)_tempComponent).AssetKey = _pARKLinkComponentBaseData.COMPKEY;
 				}
@@ -224,7 +224,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKLinkComponentBaseData.SetNotNull("CODE");
 				}
 				_result = GetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", ref _tempComponent, true);
-				if (_result[0].Code == 30)
+				if (_result[0].Code == NewChildCode)
 				{
 					((IComponentCode)(IPARKComponentType)_tempComponent).Code = _pARKLinkComponentBaseData.CODE;
 				}
@@ -682,7 +682,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -712,7 +712,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -740,7 +740,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -768,7 +768,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -798,7 +798,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 				    }
 				    break;
 				}
@@ -828,7 +828,7 @@ namespace Welririx.AssetManagement.Park
 				    }
 				    else
 				    {
-				        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+				        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 				    }
 				    break;
 				}

@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement.Park
         catch (Exception ex)
         {
           result += RollBackTransaction("A_1000_6031");
-          result += new Result(2031L, ResultSeverity.Error, ex);
+          result += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, ex);
         }
       }
       return result;
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.Park
         catch (Exception ex)
         {
           result += RollBackTransaction("U_1000_6031");
-          result += new Result(2032L, ResultSeverity.Error, ex);
+          result += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, ex);
         }
       }
       return result;
@@ -231,7 +231,7 @@ namespace Welririx.AssetManagement.Park
         catch (Exception ex)
         {
           result += RollBackTransaction("D_1000_6031");
-          result += new Result(2033L, ResultSeverity.Error, ex);
+          result += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, ex);
         }
       }
       return result;

@@ -63,7 +63,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("A_1000_6033");     //PARKServiceInspection.Attachment 
-                    oResult += new Result(2031, ResultSeverity.Error, e);     //PARKServiceInspection.Attachment 
+                    oResult += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, e);     //PARKServiceInspection.Attachment 
                 }
             }
 
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("U_1000_6033");     //PARKServiceInspection.Attachment 
-                    oResult += new Result(2032, ResultSeverity.Error, e);     //PARKServiceInspection.Attachment 
+                    oResult += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, e);     //PARKServiceInspection.Attachment 
                 }
             }
             return oResult;
@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("D_1000_6033");     //PARKServiceInspection.Attachment 
-                    oResult += new Result(2033, ResultSeverity.Error, e);     //PARKServiceInspection.Attachment 
+                    oResult += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, e);     //PARKServiceInspection.Attachment 
                 }
             }
 

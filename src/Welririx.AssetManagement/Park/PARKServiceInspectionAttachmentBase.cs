@@ -88,7 +88,7 @@ namespace Welririx.AssetManagement.Park
 				oRes =  GetChild("Welririx.Core.Attachments.Attachment", "Attachment",
 					ref oChildComp, true);
 
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == NewChildCode)
 				{
 					
 					((Welririx.Core.Attachments.IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oChildComp).AttachmentKey = 
@@ -183,7 +183,7 @@ namespace Welririx.AssetManagement.Park
 				oRes =  GetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "Inspection",
 					ref oChildComp, true);
 
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == NewChildCode)
 				{
 					//We can return a component set to non valid because IComponent has no setter
 					//so the Parent cannot be set as the parent of the new
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-							oResult = new Result(28011, 
+							oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, 
 								ResultSeverity.Error, 
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String",
 								Convert.ToString(value)));
@@ -833,7 +833,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-							oResult = new Result(28011, 
+							oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, 
 								ResultSeverity.Error, 
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime",
 								Convert.ToString(value)));
@@ -872,7 +872,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-							oResult = new Result(28011, 
+							oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, 
 								ResultSeverity.Error, 
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",
 								Convert.ToString(value)));
@@ -910,7 +910,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-							oResult = new Result(28011, 
+							oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, 
 								ResultSeverity.Error, 
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String",
 								Convert.ToString(value)));
@@ -949,7 +949,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-							oResult = new Result(28011, 
+							oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, 
 								ResultSeverity.Error, 
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",
 								Convert.ToString(value)));
@@ -987,7 +987,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-							oResult = new Result(28011, 
+							oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, 
 								ResultSeverity.Error, 
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String",
 								Convert.ToString(value)));
@@ -1025,7 +1025,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-							oResult = new Result(28011, 
+							oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, 
 								ResultSeverity.Error, 
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime",
 								Convert.ToString(value)));

@@ -247,7 +247,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
@@ -278,7 +278,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
                                              LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;

@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("COMPKEY");
                 }
                 rdAsAsset = GetChild(@"Welririx.AssetManagement.Asset", "Asset", ref rlcAsset, true);
-                if (rdAsAsset[0].Code == 30) {
+                if (rdAsAsset[0].Code == NewChildCode) {
                     ((IAssetBase)((IAsset)(rlcAsset))).AssetKey = _pARKServiceInspectionBaseData.COMPKEY;
                 }
                 else if (rlcAsset != null) {
@@ -236,7 +236,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("ASSIGNTO");
                 }
                 rdAsAssignedTo = GetChild(@"Welririx.Resources.Employee", "AssignedTo", ref rlcAssignedTo, true);
-                if (rdAsAssignedTo[0].Code == 30) {
+                if (rdAsAssignedTo[0].Code == NewChildCode) {
                     ((IEmployeeBase)((IEmployee)(rlcAssignedTo))).EmployeeID = _pARKServiceInspectionBaseData.ASSIGNTO;
                 }
                 else if (rlcAssignedTo != null) {
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
                 }
                 rdAsBudgetNumber = GetChild(@"Welririx.Resources.BudgetNumber", "BudgetNumber", ref rlcBudgetNumber, true);
-                if (rdAsBudgetNumber[0].Code == 30) {
+                if (rdAsBudgetNumber[0].Code == NewChildCode) {
                     ((IBudgetNumberBase)((IBudgetNumber)(rlcBudgetNumber))).BudgetNumberKey = _pARKServiceInspectionBaseData.BUDGETNUMBER;
                 }
                 else if (rlcBudgetNumber != null) {
@@ -424,7 +424,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("COMPBY");
                 }
                 rdAsCompletedBy = GetChild(@"Welririx.Resources.Employee", "CompletedBy", ref rlcCompletedBy, true);
-                if (rdAsCompletedBy[0].Code == 30) {
+                if (rdAsCompletedBy[0].Code == NewChildCode) {
                     ((IEmployeeBase)((IEmployee)(rlcCompletedBy))).EmployeeID = _pARKServiceInspectionBaseData.COMPBY;
                 }
                 else if (rlcCompletedBy != null) {
@@ -548,7 +548,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
                 }
                 rdAsGroupInspection = GetChild(@"Welririx.AssetManagement.GroupInspection", "GroupInspection", ref rlcGroupInspection, true);
-                if (rdAsGroupInspection[0].Code == 30) {
+                if (rdAsGroupInspection[0].Code == NewChildCode) {
                     ((IGroupInspectionBase)((IGroupInspection)(rlcGroupInspection))).GroupInspectionKey = _pARKServiceInspectionBaseData.GROUPINSPKEY;
                 }
                 else if (rlcGroupInspection != null) {
@@ -612,7 +612,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
                 }
                 rdAsGroupInspectionSchedule = GetChild(@"Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref rlcGroupInspectionSchedule, true);
-                if (rdAsGroupInspectionSchedule[0].Code == 30) {
+                if (rdAsGroupInspectionSchedule[0].Code == NewChildCode) {
                     ((IGroupInspectionScheduleBase)((IGroupInspectionSchedule)(rlcGroupInspectionSchedule))).GroupInspectionScheduleKey = _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY;
                 }
                 else if (rlcGroupInspectionSchedule != null) {
@@ -676,7 +676,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("INITBY");
                 }
                 rdAsInitiatedBy = GetChild(@"Welririx.Resources.Employee", "InitiatedBy", ref rlcInitiatedBy, true);
-                if (rdAsInitiatedBy[0].Code == 30) {
+                if (rdAsInitiatedBy[0].Code == NewChildCode) {
                     ((IEmployeeBase)((IEmployee)(rlcInitiatedBy))).EmployeeID = _pARKServiceInspectionBaseData.INITBY;
                 }
                 else if (rlcInitiatedBy != null) {
@@ -758,7 +758,7 @@ namespace Welririx.AssetManagement.Park {
             get {
                 IComponent tempVar = null;
                 Result rdAsInspectionAttachments = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionAttachmentCollection", "InspectionAttachments", ref tempVar);
-                if (rdAsInspectionAttachments[0].Code == 30) {
+                if (rdAsInspectionAttachments[0].Code == NewChildCode) {
                     ((IPARKServiceInspectionAttachmentCollectionBase)((IPARKServiceInspectionAttachmentCollection)(tempVar))).Inspection = _pARKServiceInspectionBaseData.INSPKEY;
                 }
                 return ((IPARKServiceInspectionAttachmentCollection)(tempVar));
@@ -812,7 +812,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
                 }
                 rdAsInspectionSchedule = GetChild(@"Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref rlcInspectionSchedule, true);
-                if (rdAsInspectionSchedule[0].Code == 30) {
+                if (rdAsInspectionSchedule[0].Code == NewChildCode) {
                     ((IInspectionScheduleBase)((IInspectionSchedule)(rlcInspectionSchedule))).InspectionScheduleKey = _pARKServiceInspectionBaseData.INSPSCHEDKEY;
                 }
                 else if (rlcInspectionSchedule != null) {
@@ -876,7 +876,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("INSPSOURCE");
                 }
                 rdAsInspectionSource = GetChild(@"Welririx.AssetManagement.AssetSource", "InspectionSource", ref rlcInspectionSource, true);
-                if (rdAsInspectionSource[0].Code == 30) {
+                if (rdAsInspectionSource[0].Code == NewChildCode) {
                     ((IComponentCode)((IAssetSource)(rlcInspectionSource))).Code = _pARKServiceInspectionBaseData.INSPSOURCE;
                 }
                 else if (rlcInspectionSource != null) {
@@ -940,7 +940,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
                 }
                 rdAsInspectionType = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ref rlcInspectionType, true);
-                if (rdAsInspectionType[0].Code == 30) {
+                if (rdAsInspectionType[0].Code == NewChildCode) {
                     ((IPARKServiceInspectionTypeBase)((IPARKServiceInspectionType)(rlcInspectionType))).InspectionTypeKey = _pARKServiceInspectionBaseData.INSPTYPEKEY;
                 }
                 else if (rlcInspectionType != null) {
@@ -992,7 +992,7 @@ namespace Welririx.AssetManagement.Park {
             get {
                 IComponent tempVar = null;
                 Result rdAsObservations = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionObservationCollection", "Observations", ref tempVar);
-                if (rdAsObservations[0].Code == 30) {
+                if (rdAsObservations[0].Code == NewChildCode) {
                     ((IPARKServiceInspectionObservationCollectionBase)((IPARKServiceInspectionObservationCollection)(tempVar))).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
                 }
                 return ((IPARKServiceInspectionObservationCollection)(tempVar));
@@ -1051,7 +1051,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("PLANKEY");
                 }
                 rdAsPlanKey = GetChild(@"Welririx.Planning.Plan", "PlanKey", ref rlcPlanKey, true);
-                if (rdAsPlanKey[0].Code == 30) {
+                if (rdAsPlanKey[0].Code == NewChildCode) {
                     ((IPlanBase)((IPlan)(rlcPlanKey))).PlanKey = _pARKServiceInspectionBaseData.PLANKEY;
                 }
                 else if (rlcPlanKey != null) {
@@ -1115,7 +1115,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("PRIORITY");
                 }
                 rdAsPriority = GetChild(@"Welririx.AssetManagement.AssetPriority", "Priority", ref rlcPriority, true);
-                if (rdAsPriority[0].Code == 30) {
+                if (rdAsPriority[0].Code == NewChildCode) {
                     ((IComponentCode)((IAssetPriority)(rlcPriority))).Code = _pARKServiceInspectionBaseData.PRIORITY;
                 }
                 else if (rlcPriority != null) {
@@ -1179,7 +1179,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("PROBLEM");
                 }
                 rdAsProblem = GetChild(@"Welririx.AssetManagement.AssetProblem", "Problem", ref rlcProblem, true);
-                if (rdAsProblem[0].Code == 30) {
+                if (rdAsProblem[0].Code == NewChildCode) {
                     ((IComponentCode)((IAssetProblem)(rlcProblem))).Code = _pARKServiceInspectionBaseData.PROBLEM;
                 }
                 else if (rlcProblem != null) {
@@ -1243,7 +1243,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("PROJECT");
                 }
                 rdAsProject = GetChild(@"Welririx.AssetManagement.AssetProject", "Project", ref rlcProject, true);
-                if (rdAsProject[0].Code == 30) {
+                if (rdAsProject[0].Code == NewChildCode) {
                     ((IComponentCode)((IAssetProject)(rlcProject))).Code = _pARKServiceInspectionBaseData.PROJECT;
                 }
                 else if (rlcProject != null) {
@@ -1337,7 +1337,7 @@ namespace Welririx.AssetManagement.Park {
                     _pARKServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
                 }
                 rdAsResponsibility = GetChild(@"Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref rlcResponsibility, true);
-                if (rdAsResponsibility[0].Code == 30) {
+                if (rdAsResponsibility[0].Code == NewChildCode) {
                     ((IComponentCode)((IAssetResponsibility)(rlcResponsibility))).Code = _pARKServiceInspectionBaseData.RESPONSIBILITY;
                 }
                 else if (rlcResponsibility != null) {
@@ -1389,7 +1389,7 @@ namespace Welririx.AssetManagement.Park {
             get {
                 IComponent tempVar = null;
                 Result rdAsSampleUnits = GetChild(@"Welririx.AssetManagement.Park.PARKInspectionSampleUnitCollection", "SampleUnits", ref tempVar);
-                if (rdAsSampleUnits[0].Code == 30) {
+                if (rdAsSampleUnits[0].Code == NewChildCode) {
                     ((IPARKInspectionSampleUnitCollectionBase)((IPARKInspectionSampleUnitCollection)(tempVar))).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
                 }
                 return ((IPARKInspectionSampleUnitCollection)(tempVar));
@@ -2609,7 +2609,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -2630,7 +2630,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "ASSETLEN":
@@ -2651,7 +2651,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "ASSETLENUOM":
@@ -2672,7 +2672,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ASSETWID":
@@ -2693,7 +2693,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "ASSETWIDUOM":
@@ -2714,7 +2714,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ASSIGNTO":
@@ -2735,7 +2735,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "BUDGETNUMBER":
@@ -2756,7 +2756,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "CANCELINSP":
@@ -2777,7 +2777,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "COMMENTS":
@@ -2798,7 +2798,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "COMMENTS_SEARCH":
@@ -2816,7 +2816,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPBY":
@@ -2837,7 +2837,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPDTTM":
@@ -2858,7 +2858,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPKEY":
@@ -2879,7 +2879,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "COMPONENTS":
@@ -2900,7 +2900,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "EXPDATE":
@@ -2921,7 +2921,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "GROUPINSPKEY":
@@ -2942,7 +2942,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "GRPINSPSCHEDKEY":
@@ -2963,7 +2963,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INITBY":
@@ -2984,7 +2984,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "INITDTTM":
@@ -3005,7 +3005,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "INSPKEY":
@@ -3026,7 +3026,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INSPSCHEDKEY":
@@ -3047,7 +3047,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INSPSOURCE":
@@ -3068,7 +3068,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "INSPTYPEKEY":
@@ -3089,7 +3089,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -3110,7 +3110,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -3131,7 +3131,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "OBSERVATIONSETTING":
@@ -3156,7 +3156,7 @@ namespace Welririx.AssetManagement.Park {
                             }
                         }
                         else {
-                            rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                            rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                         }
                     }
                     break;
@@ -3178,7 +3178,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "PRIORITY":
@@ -3199,7 +3199,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "PROBLEM":
@@ -3220,7 +3220,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "PROJECT":
@@ -3241,7 +3241,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "REFERENCENO":
@@ -3262,7 +3262,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "RESPONSIBILITY":
@@ -3283,7 +3283,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "SCHEDDTTM":
@@ -3304,7 +3304,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "STARTDTTM":
@@ -3325,7 +3325,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        rRet = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        rRet = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 default:

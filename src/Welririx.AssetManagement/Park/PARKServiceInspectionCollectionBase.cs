@@ -280,7 +280,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;

@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.Park
                     // Roll Back The Transaction
                     oRes = oRes + this.RollBackTransaction("A_1000_6035");
                     // Add the exception info
-                    oRes = oRes + new Result(2031, ResultSeverity.Error, exc);
+                    oRes = oRes + new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, exc);
                 }
             }
             return oRes;
@@ -109,7 +109,7 @@ namespace Welririx.AssetManagement.Park
                     // Roll Back The Transaction
                     oRes = oRes + this.RollBackTransaction("U_1000_6035");
                     // Add the exception info
-                    oRes = oRes + new Result(2032, ResultSeverity.Error, exc);
+                    oRes = oRes + new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, exc);
                 }
             }
             return oRes;
@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement.Park
                     // Roll Back The Transaction
                     oRes = oRes + this.RollBackTransaction("D_1000_6035");
                     // Add the exception info
-                    oRes = oRes + new Result(2033, ResultSeverity.Error, exc);
+                    oRes = oRes + new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, exc);
                 }
             }
             return oRes;

@@ -209,7 +209,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDCONDFRMLA":
@@ -228,7 +228,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("ADDCONDFRMLA");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
@@ -247,7 +247,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "CLASSDESC":
@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("CLASSDESC");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "CLASSNAME":
@@ -285,7 +285,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("CLASSNAME");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "DISPLAYORDER":
@@ -304,7 +304,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("DISPLAYORDER");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "EFFECTIVEDATE":
@@ -323,7 +323,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("EFFECTIVEDATE");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "EXPIREDATE":
@@ -342,7 +342,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("EXPIREDATE");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "MODBY":
@@ -361,7 +361,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
@@ -380,7 +380,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "SERVICEINSPDETAILKEY":
@@ -401,7 +401,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("SERVICEINSPDETAILKEY");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "TITLE":
@@ -420,7 +420,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionDetailBaseData.SetNotNull("TITLE");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				default:

@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement.Park
 					catch (Exception e)
 					{
 						rResult += this.RollBackTransaction("A_1000_8739");
-						rResult += new Result(2031, ResultSeverity.Error, e); //"Error creating the object."
+						rResult += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, e); //"Error creating the object."
 					}
 				}
 			}
@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement.Park
 					catch (Exception e)
 					{
 						rResult += this.RollBackTransaction("U_1000_8739");
-						rResult += new Result(2032, ResultSeverity.Error, e); //"Error updating the object."
+						rResult += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, e); //"Error updating the object."
 					}
 				}
 			}
@@ -157,7 +157,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					rResult += RollBackTransaction("D_1000_8739");
-					rResult += new Result(2033, ResultSeverity.Error, e); //"Error deleting the object."	
+					rResult += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, e); //"Error deleting the object."	
 				}
 			}	
 	

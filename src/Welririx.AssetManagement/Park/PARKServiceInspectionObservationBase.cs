@@ -330,7 +330,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
@@ -350,7 +350,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "COMMENTS":
@@ -370,7 +370,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "COMMENTS_SEARCH":
@@ -389,7 +389,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("COMMENTS_SEARCH");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "COMPONENTTYPE":
@@ -409,7 +409,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "DISTFROM":
@@ -429,7 +429,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("DISTFROM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "DISTTO":
@@ -449,7 +449,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("DISTTO");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "HISTKEY":
@@ -469,7 +469,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "INSPKEY":
@@ -489,7 +489,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "MEAS":
@@ -509,7 +509,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("MEAS");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "MEASFROM":
@@ -529,7 +529,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("MEASFROM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODBY":
@@ -549,7 +549,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
@@ -569,7 +569,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "OBKEY":
@@ -589,7 +589,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBOFFSET":
@@ -609,7 +609,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBOFFSET");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "OBOFFSETUOM":
@@ -629,7 +629,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBOFFSETUOM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "OBRATING":
@@ -649,7 +649,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBRATING");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "OBSEVKEY":
@@ -669,7 +669,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBSKEY":
@@ -691,7 +691,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBWID":
@@ -711,7 +711,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBWID");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "OBWIDUOM":
@@ -731,7 +731,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("OBWIDUOM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "RELDISTFR":
@@ -751,7 +751,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("RELDISTFR");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "RELDISTTO":
@@ -771,7 +771,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("RELDISTTO");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 				case "RESDATE":
@@ -791,7 +791,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("RESDATE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "RESFLAG":
@@ -811,7 +811,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("RESFLAG");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "SAMPLEUNIT":
@@ -831,7 +831,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Warning,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Warning,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 			default:
@@ -1553,7 +1553,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IComponentCode) oChild).Code = _pARKServiceInspectionObservationBaseData.COMPONENTTYPE;
 				else if (oChild != null)
 				{
@@ -1622,7 +1622,7 @@ namespace Welririx.AssetManagement.Park
 			{
 				IComponent oChild = default;
 				Result result = GetChild("Welririx.AssetManagement.Park.PARKInspectionObsAttachmentCollection", "InspectionAttachments", ref oChild);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKInspectionObsAttachmentCollectionBase) oChild).Observation = _pARKServiceInspectionObservationBaseData.OBSKEY;
 				return (IPARKInspectionObsAttachmentCollection) oChild;
 			}
@@ -1642,7 +1642,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKServiceInspectionBase) oChild).InspectionNumber = _pARKServiceInspectionObservationBaseData.INSPKEY;
 				else if (oChild != null)
 				{
@@ -1780,7 +1780,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinition", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKServiceInspectionTypeObservationBase) oChild).ObservationDefinitionKey = _pARKServiceInspectionObservationBaseData.OBKEY;
 				else if (oChild != null)
 				{
@@ -1863,7 +1863,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObSeverity", "ObservationSeverity", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKServiceInspectionTypeObSeverityBase) oChild).ObservationSeverityKey = _pARKServiceInspectionObservationBaseData.OBSEVKEY;
 				else if (oChild != null)
 				{
@@ -2091,7 +2091,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.AssetManagement.Park.PARKInspectionSampleUnit", "SampleUnit", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKInspectionSampleUnitBase) oChild).InspectionSampleUnitKey = _pARKServiceInspectionObservationBaseData.SAMPLEUNIT;
 				else if (oChild != null)
 				{
@@ -2229,7 +2229,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IWorkOrderBase) oChild).WorkOrderNumber = _pARKServiceInspectionObservationBaseData.HISTKEY;
 				else if (oChild != null)
 				{

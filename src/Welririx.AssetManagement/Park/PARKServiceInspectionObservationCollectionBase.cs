@@ -579,7 +579,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.String", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;
@@ -614,7 +614,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;
@@ -649,7 +649,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;
@@ -684,7 +684,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;
@@ -719,7 +719,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;
@@ -760,7 +760,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;
@@ -795,7 +795,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rResult = new Result (28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						rResult = new Result ((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 							name, "System.Int32", Convert.ToString(value))); //"The value ({2}) is not a valid {1} data type for the field {0}"
 					}
 					break;

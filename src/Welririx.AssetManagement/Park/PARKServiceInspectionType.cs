@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					ret += base.RollBackTransaction("A_1000_6037");
-					ret += new Result(2031L, ResultSeverity.Severe, ex); 
+					ret += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Severe, ex); 
 				}
 			}
 			
@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					ret += base.RollBackTransaction("U_1000_6037");
-					ret += new Result(2032L, ResultSeverity.Severe, ex); 
+					ret += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Severe, ex); 
 				}
 			}
 			
@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception ex)
 				{
 					ret += base.RollBackTransaction("D_1000_6037");
-					ret += new Result(2033L, ResultSeverity.Severe, ex); 
+					ret += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Severe, ex); 
 				}
 			}
 			

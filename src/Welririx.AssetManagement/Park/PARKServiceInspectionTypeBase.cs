@@ -211,7 +211,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
@@ -230,7 +230,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "COMPONENTS":
@@ -249,7 +249,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("COMPONENTS");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "EXPDATE":
@@ -268,7 +268,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "INSPTYPE":
@@ -287,7 +287,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("INSPTYPE");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "INSPTYPEKEY":
@@ -308,7 +308,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("INSPTYPEKEY");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "MODBY":
@@ -327,7 +327,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
@@ -346,7 +346,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "OBSERVATIONSETTING":
@@ -371,7 +371,7 @@ namespace Welririx.AssetManagement.Park
 								_pARKServiceInspectionTypeBaseData.SetNotNull("OBSERVATIONSETTING");
 						}
 						else
-							result = new Result(28011L, ResultSeverity.Error,
+							result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 									LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
@@ -391,7 +391,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("STDOPPROC");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "TYPEDESC":
@@ -410,7 +410,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("TYPEDESC");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "UOW":
@@ -429,7 +429,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeBaseData.SetNotNull("UOW");
 					}
 					else
-						result = new Result(28011L, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				default:

@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception err)
                 {
                     result += RollBackTransaction("A_1000_8050");
-                    result += new Result((int)Errors.ERRCA1,
+                    result += new Result((long)DatabaseError.APIComponentAddFailed,
                                 ResultSeverity.Severe, err);
                 }
             }
@@ -106,7 +106,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception err)
                 {
                     result += RollBackTransaction("U_1000_8050");
-                    result += new Result((int)Errors.ERRCA2,
+                    result += new Result((long)DatabaseError.APIComponentUpdateFailed,
                                 ResultSeverity.Severe, err);
                 }
             }
@@ -136,7 +136,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception err)
                 {
                     result += RollBackTransaction("D_1000_8050");
-                    result += new Result((int)Errors.ERRCA3,
+                    result += new Result((long)DatabaseError.APIComponentDeleteFailed,
                                 ResultSeverity.Severe, err);
                 }
             }

@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Park
 					this._pARKServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
 				}
 				result = this.GetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", ref child, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == NewChildCode)
 				{
 					// newly created child: give it the key held by this component
 					((IComponentCode)(IPARKComponentType)child).Code = this._pARKServiceInspectionTypeCompBaseData.COMPTYPE;
@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement.Park
 					this._pARKServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				result = this.GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ref child, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == NewChildCode)
 				{
 					// newly created child: give it the key held by this component
 					((IPARKServiceInspectionTypeBase)(IPARKServiceInspectionType)child).InspectionTypeKey = this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY;

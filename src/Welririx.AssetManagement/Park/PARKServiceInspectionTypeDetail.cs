@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.Park
 				catch ( Exception e )
 				{ 
 					r += this.RollBackTransaction("A_1000_6039");
-					r += new Result(2031, ResultSeverity.Error,e); 
+					r += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error,e); 
 				}
 			}
 			return r;
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Park
 				catch ( Exception e )
 				{ 
 					r += this.RollBackTransaction("U_1000_6039");
-					r += new Result(2032, ResultSeverity.Error,e); 
+					r += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error,e); 
 				}
 			}
 			return r;
@@ -147,7 +147,7 @@ namespace Welririx.AssetManagement.Park
 				catch ( Exception e )
 				{ 
 					r += this.RollBackTransaction("D_1000_6039");
-					r += new Result(2033, ResultSeverity.Error,e); 
+					r += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error,e); 
 				}
 			}
 			return r;

@@ -147,7 +147,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 				}
 				_result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ref _tempComponent, true);
-				if (_result[0].Code == 30)
+				if (_result[0].Code == NewChildCode)
 				{
 					((IPARKServiceInspectionTypeBase)(IPARKServiceInspectionType)_tempComponent).InspectionTypeKey = _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				}
@@ -210,7 +210,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 				}
 				_result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionDetail", "ServiceInspectionDetail", ref _tempComponent, true);
-				if (_result[0].Code == 30)
+				if (_result[0].Code == NewChildCode)
 				{
 					((IPARKServiceInspectionDetail)_tempComponent).ServiceInspDetailKey = _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
 				}
@@ -590,7 +590,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						r = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -617,7 +617,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						r = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "INSPDETAILKEY":
@@ -643,7 +643,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						r = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "INSPTYPEKEY":
@@ -669,7 +669,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						r = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -696,7 +696,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						r = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -723,7 +723,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						r = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						r = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				default:

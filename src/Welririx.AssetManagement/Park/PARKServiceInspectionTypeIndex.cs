@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception ex)
                 {
                     result += RollBackTransaction("A_1000_6041");
-                    result += new Result(2031L, ResultSeverity.Critical, ex);
+                    result += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Critical, ex);
                 }
             }
 
@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Park
                 catch(Exception ex)
                 {
                     result += RollBackTransaction("U_1000_6041");
-                    result += new Result(2032L, ResultSeverity.Critical, ex);
+                    result += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Critical, ex);
                 }
             }
             return result;
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.Park
                 catch(Exception ex)
                 {
                     result += RollBackTransaction("D_1000_6041");
-                    result += new Result(2033L, ResultSeverity.Critical, ex);
+                    result += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Critical, ex);
                 }
             }
             return result;            

@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeIndexBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Critical,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
@@ -182,7 +182,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeIndexBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Critical,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "INDEXKEY":
@@ -203,7 +203,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Critical,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "INSPTYPEKEY":
@@ -224,7 +224,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Critical,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "MODBY":
@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeIndexBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Critical,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
@@ -262,7 +262,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeIndexBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Critical,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				default:
@@ -545,7 +545,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 				result = GetChild("Welririx.AssetManagement.AssetIndex", "Index", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((Welririx.AssetManagement.IAssetIndex) oChild).InspectionIndexKey = _pARKServiceInspectionTypeIndexBaseData.INDEXKEY;
 				else if (oChild != null)
 				{
@@ -597,7 +597,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 				result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKServiceInspectionTypeBase) oChild).InspectionTypeKey = _pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
 				else if (oChild != null)
 				{

@@ -265,7 +265,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}  
 					break;
 				case "INSPTYPEKEY":		
@@ -296,7 +296,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}  
 					break;
 				default:

@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
@@ -214,7 +214,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "MODBY":
@@ -234,7 +234,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "OBKEY":
@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBSEVKEY":
@@ -301,7 +301,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("OBSEVKEY");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "SEVDESC":
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("SEVDESC");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "SEVERITY":
@@ -342,7 +342,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("SEVERITY");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "WEIGHTINGFACTOR":
@@ -362,7 +362,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("WEIGHTINGFACTOR");
 					}
 					else
-						result = new Result((long)DatabaseError.APIProcessErrors, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 			default:
@@ -650,7 +650,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinitionKey", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKServiceInspectionTypeObservationBase) oChild).ObservationDefinitionKey = _pARKServiceInspectionTypeObSeverityBaseData.OBKEY;
 				else if (oChild != null)
 				{

@@ -256,7 +256,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						myResult=new Result((long)DatabaseError.APIProcessErrors,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));																	}
+						myResult=new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));																	}
 					break;
 				case "OBSEVKEY":
 					if (value is int)
@@ -281,7 +281,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						myResult=new Result((long)DatabaseError.APIProcessErrors,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));																	}
+						myResult=new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.Int32", Convert.ToString(value)));																	}
 					break;
 				default:
 					myResult=base.SetDataValue(name, value);

@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement.Park
 				catch( Exception ex )
 				{
 					myResult = myResult + RollBackTransaction( "A_1000_8291" );
-					myResult = myResult + new Result( (long) 2031, ResultSeverity.Error, ex );
+					myResult = myResult + new Result( (long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, ex );
 				}
 			}
 			return myResult;
@@ -93,7 +93,7 @@ namespace Welririx.AssetManagement.Park
 				catch( Exception ex )
 				{
 					myResult = myResult + RollBackTransaction( "U_1000_8291" );
-					myResult = myResult + new Result( (long) 2032, ResultSeverity.Error, ex );
+					myResult = myResult + new Result( (long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, ex );
 				}
 			}
 			return myResult;
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.Park
 				catch( Exception ex )
 				{
 					myResult = myResult + RollBackTransaction( "D_1000_8291" );
-					myResult = myResult + new Result( (long) 2033, ResultSeverity.Error, ex );
+					myResult = myResult + new Result( (long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, ex );
 				}
 			}
 			return myResult;

@@ -226,7 +226,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("ADDBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
@@ -246,7 +246,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "EXPDATE":
@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "INSPTYPEKEY":
@@ -291,7 +291,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "MODBY":
@@ -311,7 +311,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("MODBY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "MODDTTM":
@@ -331,7 +331,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					break;
 				case "OBCODE":
@@ -352,7 +352,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("OBCODE");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "OBDESC":
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("OBDESC");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "OBKEY":
@@ -394,7 +394,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("OBKEY");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				case "OBSDETAILPAGENAME":
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("OBSDETAILPAGENAME");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "OBSERVATIONGROUP":
@@ -434,7 +434,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "OBUM":
@@ -454,7 +454,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					break;
 				case "WEIGHTINGFACTOR":
@@ -474,7 +474,7 @@ namespace Welririx.AssetManagement.Park
 							_pARKServiceInspectionTypeObservationBaseData.SetNotNull("WEIGHTINGFACTOR");
 					}
 					else
-						result = new Result(28011, ResultSeverity.Error,
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error,
 								LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
 					break;
 			default:
@@ -827,7 +827,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// end protection against primary references with null values.
 						result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ref oChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == NewChildCode)
 					((IPARKServiceInspectionTypeBase) oChild).InspectionTypeKey = _pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
 				else if (oChild != null)
 				{

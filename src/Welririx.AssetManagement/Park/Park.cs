@@ -37,7 +37,7 @@ namespace Welririx.AssetManagement.Park
 			{
 				IComponent comp=null;
 				Result result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionCollection", "ServiceInspections", ref comp);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IPARKServiceInspectionCollectionBase)comp).Asset = (int)GetDataValue("COMPKEY");
 				}
@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					result += RollBackTransaction(callerIdentifier);
-					result += new Result(2031, ResultSeverity.Severe, e);
+					result += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Severe, e);
 				}
 			}
 			return result;
@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement.Park
 				catch(Exception e)
 				{
 					result += RollBackTransaction(callerIdentifier);
-					result += new Result(2032,ResultSeverity.Severe, e);
+					result += new Result((long)DatabaseError.APIComponentUpdateFailed,ResultSeverity.Severe, e);
 				}
 			}
 

@@ -282,7 +282,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -300,7 +300,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "CODE":
 					if (value is String)
@@ -321,7 +321,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("CODE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "DESCRIPT":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -339,7 +339,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("DESCRIPT");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -357,7 +357,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -375,7 +375,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -393,7 +393,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -411,7 +411,7 @@ namespace Welririx.AssetManagement.Park
 							_parkAreaBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

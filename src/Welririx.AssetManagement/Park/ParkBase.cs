@@ -344,7 +344,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("AREA");
 				}
 				result = GetChild("Welririx.AssetManagement.Park.ParkArea", "Area", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IParkArea)component).Code = _parkBaseData.AREA;
 				}
@@ -477,7 +477,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("BUDGETKEY");
 				}
 				result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IBudgetNumber)component).BudgetNumberKey = _parkBaseData.BUDGETKEY;
 				}
@@ -572,7 +572,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("BLDGFLOOR");
 				}
 				result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IBuildingFloor)component).FloorDetailKey = _parkBaseData.BLDGFLOOR;
 				}
@@ -629,7 +629,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("BLDGROOM");
 				}
 				result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IBuildingRoom)component).RoomDetailKey = _parkBaseData.BLDGROOM;
 				}
@@ -724,7 +724,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("DISTRICT");
 				}
 				result = GetChild("Welririx.AssetManagement.Park.ParkDistrict", "District", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IParkDistrict)component).Code = _parkBaseData.DISTRICT;
 				}
@@ -781,7 +781,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("LOC");
 				}
 				result = GetChild("Welririx.AssetManagement.Park.ParkLocation", "Location", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IParkLocation)component).Code = _parkBaseData.LOC;
 				}
@@ -838,7 +838,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("OWN");
 				}
 				result = GetChild("Welririx.AssetManagement.Park.ParkOwnership", "Ownership", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IParkOwnership)component).Code = _parkBaseData.OWN;
 				}
@@ -933,7 +933,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("SERVSTAT");
 				}
 				result = GetChild("Welririx.AssetManagement.Park.ParkServiceStatus", "ServiceStatus", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IParkServiceStatus)component).Code = _parkBaseData.SERVSTAT;
 				}
@@ -1028,7 +1028,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("SUBAREA");
 				}
 				result = GetChild("Welririx.AssetManagement.Park.ParkSubArea", "SubArea", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IParkSubArea)component).Code = _parkBaseData.SUBAREA;
 				}
@@ -1085,7 +1085,7 @@ namespace Welririx.AssetManagement.Park
 					_parkBaseData.SetNotNull("UNITTYPE");
 				}
 				result = GetChild("Welririx.AssetManagement.Park.ParkParkType", "UnitType", ref component,true);
-				if(result[0].Code == 30)
+				if(result[0].Code == NewChildCode)
 				{
 					((IParkParkType)component).Code = _parkBaseData.UNITTYPE;
 				}
@@ -2372,7 +2372,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2396,7 +2396,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2420,7 +2420,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2444,7 +2444,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2468,7 +2468,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2492,7 +2492,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2516,7 +2516,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2540,7 +2540,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2564,7 +2564,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2588,7 +2588,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2612,7 +2612,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2636,7 +2636,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2662,7 +2662,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2686,7 +2686,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2710,7 +2710,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2734,7 +2734,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2758,7 +2758,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2782,7 +2782,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2806,7 +2806,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2830,7 +2830,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2854,7 +2854,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2878,7 +2878,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2902,7 +2902,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.DateTime",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2926,7 +2926,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2950,7 +2950,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2974,7 +2974,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -2998,7 +2998,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3022,7 +3022,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3046,7 +3046,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3070,7 +3070,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3094,7 +3094,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3117,7 +3117,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3141,7 +3141,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3165,7 +3165,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3197,7 +3197,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3221,7 +3221,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.String",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3245,7 +3245,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Int32",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3269,7 +3269,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3293,7 +3293,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
 						break;
 					}
 
@@ -3317,7 +3317,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						ret = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
+						ret = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name,"System.Double",Convert.ToString(value))) ;
 						break;
 					}
 

@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception exc)
 				{
 					oResult += RollBackTransaction("A_1000_3679");
-					oResult += new Result(2031, ResultSeverity.Error, exc);
+					oResult += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, exc);
 				}
 			}
 			return oResult;
@@ -81,7 +81,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception exc)
 				{
 					oResult += RollBackTransaction("U_1000_3679");
-					oResult += new Result(2032, ResultSeverity.Error, exc);
+					oResult += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, exc);
 				}
 			}
 			return oResult;
@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception exc)
 				{
 					oResult += RollBackTransaction("D_1000_3679");
-					oResult += new Result(2033, ResultSeverity.Error, exc);
+					oResult += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, exc);
 				}
 			}
 			return oResult;

@@ -317,7 +317,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "CODE":
 					if (value is String)
@@ -356,7 +356,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("CODE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "DESCRIPT":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -374,7 +374,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("DESCRIPT");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -392,7 +392,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -410,7 +410,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -428,7 +428,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement.Park
 							_parkDistrictBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement.Park
 				{
 					// something bad went wrong, therefore force a rollback of the transaction here
 					result += this.RollBackTransaction("A_1000_3674");
-					result += new Result(2031, ResultSeverity.Error, e);
+					result += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.Park
 				{
 					// something bad went wrong, therefore force a rollback of the transaction here
 					result += this.RollBackTransaction("U_1000_3674");
-					result += new Result(2032, ResultSeverity.Error, e);
+					result += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Park
 				{
 					// something bad went wrong, therefore force a rollback of the transaction here
 					result += this.RollBackTransaction("D_1000_3674");
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, e);
 				}
 			}
 			return result;

@@ -188,7 +188,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name, 
 							"System.String",
 							Convert.ToString(value)}));

@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Park
 				catch (System.Exception exc)
 				{
 					rslt = rslt + this.RollBackTransaction("A_1000_1148");
-					rslt = rslt + new Result(2031, ResultSeverity.ERROR, exc);
+					rslt = rslt + new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.ERROR, exc);
 				}
 			}
 			return rslt;
@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.Park
 				catch (System.Exception exc)
 				{
 					rslt = rslt + this.RollBackTransaction("U_1000_1148");
-					rslt = rslt + new Result(2032, ResultSeverity.ERROR, exc);
+					rslt = rslt + new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.ERROR, exc);
 				}
 			}
 			return rslt;
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.Park
 				catch (System.Exception exc)
 				{
 					rslt = rslt + this.RollBackTransaction("D_1000_1148");
-					rslt = rslt + new Result(2033, ResultSeverity.ERROR, exc);
+					rslt = rslt + new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.ERROR, exc);
 				}
 			}
 			return rslt;

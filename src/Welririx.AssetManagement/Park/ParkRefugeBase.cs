@@ -463,7 +463,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -515,7 +515,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -540,7 +540,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -565,7 +565,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -590,7 +590,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -615,7 +615,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				
@@ -640,7 +640,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						rslt = new Result(28011, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+						rslt = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.ERROR, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				

@@ -166,7 +166,7 @@ namespace Welririx.AssetManagement.Park {
             errArgs[0] = name;
             errArgs[1] = "System.String";
             errArgs[2] = System.Convert.ToString(value);
-            returnResult = new Welririx.Core.Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", errArgs));
+            returnResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", errArgs));
           }
           break;
         default:

@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.Park {
                     }
                 } catch (System.Exception ex) {
                     oResult += RollBackTransaction("A_1000_3681");
-                    oResult += new Welririx.Core.Result(2031L, Welririx.Core.ResultSeverity.Err, ex);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentAddFailed, Welririx.Core.ResultSeverity.Err, ex);
                 }
             }
             return oResult;
@@ -54,7 +54,7 @@ namespace Welririx.AssetManagement.Park {
                     }
                 } catch (System.Exception ex) {
                     oResult += RollBackTransaction("U_1000_3681");
-                    oResult += new Welririx.Core.Result(2032L, Welririx.Core.ResultSeverity.Err, ex);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentUpdateFailed, Welririx.Core.ResultSeverity.Err, ex);
                 }
             }
             return oResult;
@@ -78,7 +78,7 @@ namespace Welririx.AssetManagement.Park {
                     }
                 } catch (System.Exception ex) {
                     oResult += RollBackTransaction("D_1000_3681");
-                    oResult += new Welririx.Core.Result(2033L, Welririx.Core.ResultSeverity.Err, ex);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentDeleteFailed, Welririx.Core.ResultSeverity.Err, ex);
                 }
             }
             return oResult;

@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("ADDBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -315,7 +315,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "CODE":
 					if (value is String)
@@ -336,7 +336,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("CODE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "DESCRIPT":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("DESCRIPT");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -372,7 +372,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -390,7 +390,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "INOUTSRV":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -408,7 +408,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("INOUTSRV");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -426,7 +426,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("MODBY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					if( CanAutoLoad(name) ) LoadByKey();
@@ -444,7 +444,7 @@ namespace Welririx.AssetManagement.Park
 							_parkServiceStatusBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
+						oResult = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				default:
 					oResult = base.SetDataValue(name, value);

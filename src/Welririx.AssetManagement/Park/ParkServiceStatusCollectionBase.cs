@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement.Park {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011L, Welririx.Core.ResultSeverity.Err, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Err, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                     name,
                                     "System.String",
                                     System.Convert.ToString(value)}));

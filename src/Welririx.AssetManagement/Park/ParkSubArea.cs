@@ -59,7 +59,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					oResult += RollBackTransaction("A_1000_3676");
-					oResult += new Result(2031, ResultSeverity.Error, e);
+					oResult += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, e);
 				}
 			}
 
@@ -97,7 +97,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					oResult += RollBackTransaction("U_1000_3676");
-					oResult += new Result(2032, ResultSeverity.Error, e);
+					oResult += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, e);
 				}
 			}
 
@@ -135,7 +135,7 @@ namespace Welririx.AssetManagement.Park
 				catch (Exception e)
 				{
 					oResult += RollBackTransaction("D_1000_3676");
-					oResult += new Result(2033, ResultSeverity.Error, e);
+					oResult += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, e);
 				}
 			}
 

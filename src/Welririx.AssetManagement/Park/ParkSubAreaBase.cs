@@ -366,7 +366,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -390,7 +390,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -438,7 +438,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -462,7 +462,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -486,7 +486,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -510,7 +510,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				}
@@ -534,7 +534,7 @@ namespace Welririx.AssetManagement.Park
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result((long) 28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Welririx.Core.Result((int)Welririx.Core.CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				}

@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception exc)
                 {
                     result += RollBackTransaction("A_1000_3677");
-                    result += new Result(2031L, ResultSeverity.Error, exc);
+                    result += new Result((long)DatabaseError.APIComponentAddFailed, ResultSeverity.Error, exc);
                 }
             }
             return result;			
@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception exc)
                 {
                     result += RollBackTransaction("D_1000_3677");
-                    result += new Result(2033L, ResultSeverity.Error, exc);
+                    result += new Result((long)DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, exc);
                 }
             }
             return result;
@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception exc)
                 {
                     result += RollBackTransaction("U_1000_3677");
-                    result += new Result(2032L, ResultSeverity.Error, exc);
+                    result += new Result((long)DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, exc);
                 }
             }
             return result;

@@ -749,20 +749,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("COMPKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _pARKIndexHistoryBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase) value).AssetKey))
+				if ((value == null && _pARKIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _pARKIndexHistoryBaseData.COMPKEY != value.AssetKey))
 				{
 					_pARKIndexHistoryBaseData.SetDirty("COMPKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((Welririx.AssetManagement.IAssetBase) value).AssetKey == 0) // defaults to unspecified
+				if (value == null || value.AssetKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Asset", "Asset");
 					_pARKIndexHistoryBaseData.COMPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent) value);
-					_pARKIndexHistoryBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase) value).AssetKey;
+					SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+					_pARKIndexHistoryBaseData.COMPKEY = value.AssetKey;
 				}
 				_pARKIndexHistoryBaseData.SetNotNull("COMPKEY");
 				if (fireOnPropertyChanged)
@@ -809,7 +809,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetIndex", "Index", (IComponent) value);
+					SetChild("Welririx.AssetManagement.AssetIndex", "Index", value);
 					_pARKIndexHistoryBaseData.INDEXKEY = value.InspectionIndexKey;
 				}
 				_pARKIndexHistoryBaseData.SetNotNull("INDEXKEY");

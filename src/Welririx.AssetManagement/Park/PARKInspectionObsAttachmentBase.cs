@@ -157,7 +157,7 @@ namespace Welririx.AssetManagement.Park {
 					RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
 					_pARKInspectionObsAttachmentBaseData.ATTCHMTKEY = 1;
 				} else {
-					SetChild("Welririx.Core.Attachments.Attachment", "Attachment", (Welririx.Core.Business.IComponent)value);
+					SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
 					_pARKInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 				}
 				_pARKInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
@@ -238,7 +238,7 @@ namespace Welririx.AssetManagement.Park {
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionObservation", "Observation");
 					_pARKInspectionObsAttachmentBaseData.OBSKEY = 1;
 				} else {
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionObservation", "Observation", (Welririx.Core.Business.IComponent)value);
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionObservation", "Observation", value);
 					_pARKInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
 				}
 				_pARKInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
@@ -282,24 +282,24 @@ namespace Welririx.AssetManagement.Park {
 
 			results = base.CheckChildrenInDatabase();
 			if (Attachment != null) {
-				childResults = ((Welririx.Core.Business.IComponent)Attachment).CheckInDatabase();
+				childResults = Attachment.CheckInDatabase();
 				if (!childResults.IsSuccess) {
 					results = results.Add(new Result(8142001, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Attachment"})));
 					results = results.Add(childResults);
 				}
-				else if (IsDirty("ATTCHMTKEY") && !((Welririx.Core.Business.IComponent)Attachment).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)Attachment).IsLoaded) {
+				else if (IsDirty("ATTCHMTKEY") && !Attachment.IsEffective && Attachment.IsLoaded) {
 					results = results.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[]{"Attachment"})));
 				} else {
 					Attachment = Attachment; // Retain link to child component for upward key propagation
 				}
 			}
 			if (Observation != null) {
-				childResults = ((Welririx.Core.Business.IComponent)Observation).CheckInDatabase();
+				childResults = Observation.CheckInDatabase();
 				if (!childResults.IsSuccess) {
 					results = results.Add(new Result(8142003, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"Observation"})));
 					results = results.Add(childResults);
 				}
-				else if (IsDirty("OBSKEY") && !((Welririx.Core.Business.IComponent)Observation).IsEffective && ((Welririx.Core.Business.IReadOnlyComponent)Observation).IsLoaded) {
+				else if (IsDirty("OBSKEY") && !Observation.IsEffective && Observation.IsLoaded) {
 					results = results.Add(new Result(2029, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorNotEffective", new string[]{"Observation"})));
 				} else {
 					Observation = Observation; // Retain link to child component for upward key propagation

@@ -272,20 +272,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("INSPKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pARKInspectionSampleUnitBaseData.INSPKEY != ((IPARKServiceInspectionBase) value).InspectionNumber))
+				if ((value == null && _pARKInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pARKInspectionSampleUnitBaseData.INSPKEY != value.InspectionNumber))
 				{
 					_pARKInspectionSampleUnitBaseData.SetDirty("INSPKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IPARKServiceInspectionBase) value).InspectionNumber == 0) // defaults to unspecified
+				if (value == null || value.InspectionNumber == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey");
 					_pARKInspectionSampleUnitBaseData.INSPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey", (IComponent) value);
-					_pARKInspectionSampleUnitBaseData.INSPKEY = ((IPARKServiceInspectionBase) value).InspectionNumber;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey", value);
+					_pARKInspectionSampleUnitBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_pARKInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 				if (fireOnPropertyChanged)
@@ -543,7 +543,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				else if(this.IsDirty("INSPKEY"))
 				{
-					if (!this.InspectionKey.IsEffective && ((IReadOnlyComponent)this.InspectionKey).IsLoaded == true)
+					if (!this.InspectionKey.IsEffective && this.InspectionKey.IsLoaded == true)
 					{
 						_result = _result.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "InspectionKey")));
 					}

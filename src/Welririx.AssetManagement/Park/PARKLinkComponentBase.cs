@@ -161,11 +161,11 @@ namespace Welririx.AssetManagement.Park
 				_result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref _tempComponent, true);
 				if (_result[0].Code == NewChildCode)
 				{
-					((Welririx.AssetManagement.IAssetBase)(IAsset)_tempComponent).AssetKey = _pARKLinkComponentBaseData.COMPKEY;
+					((IAsset)_tempComponent).AssetKey = _pARKLinkComponentBaseData.COMPKEY;
 				}
 				else if (_tempComponent != null)
 				{
-					_pARKLinkComponentBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)(IAsset)_tempComponent).AssetKey;
+					_pARKLinkComponentBaseData.COMPKEY = ((IAsset)_tempComponent).AssetKey;
 					InternalOnPropertyChanged("COMPKEY", _pARKLinkComponentBaseData.COMPKEY);
 				}
 				return (IAsset)_tempComponent;
@@ -175,7 +175,7 @@ namespace Welririx.AssetManagement.Park
 				bool notify = false;
 				bool changed = false;
 				
-				if ((value == null && _pARKLinkComponentBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _pARKLinkComponentBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase)value).AssetKey))
+				if ((value == null && _pARKLinkComponentBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _pARKLinkComponentBaseData.COMPKEY != value.AssetKey))
 				{
 					_pARKLinkComponentBaseData.SetDirty("COMPKEY");
 					changed = true;
@@ -184,15 +184,15 @@ namespace Welririx.AssetManagement.Park
 					notify = true;
 				}
 
-				if(value == null || ((Welririx.AssetManagement.IAssetBase)value).AssetKey == 0)
+				if(value == null || value.AssetKey == 0)
 				{
 				    RemoveChild("Welririx.AssetManagement.Asset", "Asset");
 					_pARKLinkComponentBaseData.COMPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Asset", "Asset", (IComponent)value);
-					_pARKLinkComponentBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)value).AssetKey;
+					SetChild("Welririx.AssetManagement.Asset", "Asset", value);
+					_pARKLinkComponentBaseData.COMPKEY = value.AssetKey;
 				}
 				
 				_pARKLinkComponentBaseData.SetNotNull("COMPKEY");
@@ -226,11 +226,11 @@ namespace Welririx.AssetManagement.Park
 				_result = GetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", ref _tempComponent, true);
 				if (_result[0].Code == NewChildCode)
 				{
-					((IComponentCode)(IPARKComponentType)_tempComponent).Code = _pARKLinkComponentBaseData.CODE;
+					((IPARKComponentType)_tempComponent).Code = _pARKLinkComponentBaseData.CODE;
 				}
 				else if (_tempComponent != null)
 				{
-					_pARKLinkComponentBaseData.CODE = ((IComponentCode)(IPARKComponentType)_tempComponent).Code;
+					_pARKLinkComponentBaseData.CODE = ((IPARKComponentType)_tempComponent).Code;
 					InternalOnPropertyChanged("CODE", _pARKLinkComponentBaseData.CODE);
 				}
 				return (IPARKComponentType)_tempComponent;
@@ -240,7 +240,7 @@ namespace Welririx.AssetManagement.Park
 				bool notify = false;
 				bool changed = false;
 				
-				if ((value == null && _pARKLinkComponentBaseData.CODE != NullDefault.StringDefault) || (value != null && _pARKLinkComponentBaseData.CODE != ((IComponentCode)value).Code))
+				if ((value == null && _pARKLinkComponentBaseData.CODE != NullDefault.StringDefault) || (value != null && _pARKLinkComponentBaseData.CODE != value.Code))
 				{
 					_pARKLinkComponentBaseData.SetDirty("CODE");
 					changed = true;
@@ -249,15 +249,15 @@ namespace Welririx.AssetManagement.Park
 					notify = true;
 				}
 
-				if(value == null || ((IComponentCode)value).Code == "")
+				if(value == null || value.Code == "")
 				{
 				    RemoveChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType");
 					_pARKLinkComponentBaseData.CODE = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", (IComponent)value);
-					_pARKLinkComponentBaseData.CODE = ((IComponentCode)value).Code;
+					SetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", value);
+					_pARKLinkComponentBaseData.CODE = value.Code;
 				}
 				
 				_pARKLinkComponentBaseData.SetNotNull("CODE");
@@ -327,7 +327,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				else if(this.IsDirty("COMPKEY"))
 				{
-					if (!this.Asset.IsEffective && ((IReadOnlyComponent)this.Asset).IsLoaded == true)
+					if (!this.Asset.IsEffective && this.Asset.IsLoaded == true)
 					{
 						_result = _result.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "Asset")));
 					}
@@ -352,7 +352,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				else if(this.IsDirty("CODE"))
 				{
-					if (!this.ComponentType.IsEffective && ((IReadOnlyComponent)this.ComponentType).IsLoaded == true)
+					if (!this.ComponentType.IsEffective && this.ComponentType.IsLoaded == true)
 					{
 						_result = _result.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
 					}

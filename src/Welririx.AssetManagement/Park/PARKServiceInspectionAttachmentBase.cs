@@ -75,7 +75,7 @@ namespace Welririx.AssetManagement.Park
 			{
 				if ( _pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY == NullDefault.IntDefault )
 				{
-					_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY = (int) 1;
+					_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
 					_pARKServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 
@@ -91,7 +91,7 @@ namespace Welririx.AssetManagement.Park
 				if (oRes[0].Code == NewChildCode)
 				{
 					
-					((Welririx.Core.Attachments.IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oChildComp).AttachmentKey = 
+					((Welririx.Core.Attachments.IAttachment)oChildComp).AttachmentKey = 
 						_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 					
 				
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement.Park
 				else if (oChildComp != null)
 				{
 					_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY = 
-						((Welririx.Core.Attachments.IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oChildComp).AttachmentKey;
+						((Welririx.Core.Attachments.IAttachment)oChildComp).AttachmentKey;
 					
 					InternalOnPropertyChanged("ATTCHMTKEY",_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY);
 				}
@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.Park
 				
 				//Check to see if this is a new relationship
 				if ((value == null && _pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault) || 
-					(value != null && _pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY != ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey))
+					(value != null && _pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey))
 				{
 					//The value has changed so set the ATTCHMTKEY field dirty
 					_pARKServiceInspectionAttachmentBaseData.SetDirty("ATTCHMTKEY");
@@ -129,15 +129,15 @@ namespace Welririx.AssetManagement.Park
 				}
 
 				//Set the child component
-				if (value == null || ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey == 0)
+				if (value == null || value.AttachmentKey == 0)
 				{
 					RemoveChild("Welririx.Core.Attachments.Attachment", "Attachment");
-					_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY = (int) 1;
+					_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
 				}
 				else
 				{
 					SetChild("Welririx.Core.Attachments.Attachment", "Attachment", value);
-					_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((Welririx.Core.Attachments.IAttachmentBase)value).AttachmentKey;
+					_pARKServiceInspectionAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 				}
 
 
@@ -170,7 +170,7 @@ namespace Welririx.AssetManagement.Park
 
 				if ( _pARKServiceInspectionAttachmentBaseData.INSPKEY == NullDefault.IntDefault )
 				{
-					_pARKServiceInspectionAttachmentBaseData.INSPKEY = (int) 1;
+					_pARKServiceInspectionAttachmentBaseData.INSPKEY = 1;
 					_pARKServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 				}
 
@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement.Park
 					//so the Parent cannot be set as the parent of the new
 					//component created.  So we have to set the key column value
 					//here.
-					((Welririx.AssetManagement.Park.IPARKServiceInspectionBase)(Welririx.AssetManagement.Park.IPARKServiceInspection)oChildComp).InspectionNumber = 
+					((Welririx.AssetManagement.Park.IPARKServiceInspection)oChildComp).InspectionNumber = 
 						_pARKServiceInspectionAttachmentBaseData.INSPKEY;
 					
 				
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Park
 				else if (oChildComp != null)
 				{
 					_pARKServiceInspectionAttachmentBaseData.INSPKEY = 
-						((Welririx.AssetManagement.Park.IPARKServiceInspectionBase)(Welririx.AssetManagement.Park.IPARKServiceInspection)oChildComp).InspectionNumber;
+						((Welririx.AssetManagement.Park.IPARKServiceInspection)oChildComp).InspectionNumber;
 					
 					InternalOnPropertyChanged("INSPKEY",_pARKServiceInspectionAttachmentBaseData.INSPKEY);
 				}
@@ -212,7 +212,7 @@ namespace Welririx.AssetManagement.Park
 				
 				//Check to see if this is a new relationship
 				if ((value == null && _pARKServiceInspectionAttachmentBaseData.INSPKEY != NullDefault.IntDefault) || 
-					(value != null && _pARKServiceInspectionAttachmentBaseData.INSPKEY != ((Welririx.AssetManagement.Park.IPARKServiceInspectionBase)value).InspectionNumber))
+					(value != null && _pARKServiceInspectionAttachmentBaseData.INSPKEY != value.InspectionNumber))
 				{
 					//The value has changed so set the INSPKEY field dirty
 					_pARKServiceInspectionAttachmentBaseData.SetDirty("INSPKEY");
@@ -228,15 +228,15 @@ namespace Welririx.AssetManagement.Park
 				}
 
 				//Set the child component
-				if (value == null || ((Welririx.AssetManagement.Park.IPARKServiceInspectionBase)value).InspectionNumber == 0)
+				if (value == null || value.InspectionNumber == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspection", "Inspection");
-					_pARKServiceInspectionAttachmentBaseData.INSPKEY = (int) 1;
+					_pARKServiceInspectionAttachmentBaseData.INSPKEY = 1;
 				}
 				else
 				{
 					SetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "Inspection", value);
-					_pARKServiceInspectionAttachmentBaseData.INSPKEY = ((Welririx.AssetManagement.Park.IPARKServiceInspectionBase)value).InspectionNumber;
+					_pARKServiceInspectionAttachmentBaseData.INSPKEY = value.InspectionNumber;
 				}
 
 
@@ -368,7 +368,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// Check for non-effective dating in a Link
 				else if (IsDirty("ATTCHMTKEY") && (!Attachment.IsEffective) && 
-					((IReadOnlyComponent)Attachment).IsLoaded)
+					Attachment.IsLoaded)
 				{
 					theResult = theResult.Add(new Result(2029, 
 						ResultSeverity.Retriable, 
@@ -397,7 +397,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				// Check for non-effective dating in a Link
 				else if (IsDirty("INSPKEY") && (!Inspection.IsEffective) && 
-					((IReadOnlyComponent)Inspection).IsLoaded)
+					Inspection.IsLoaded)
 				{
 					theResult = theResult.Add(new Result(2029, 
 						ResultSeverity.Retriable, 
@@ -580,9 +580,9 @@ namespace Welririx.AssetManagement.Park
 					sColumn.CommonID = "AddedBy";
 					sColumn.DataType = "V";
 					sColumn.ParentObject = oTable;
-					sColumn.Length = (short)30;
-					sColumn.UseSearchOrder = (short)0;
-					sColumn.ShowSearchOrder = (short)0;
+					sColumn.Length = 30;
+					sColumn.UseSearchOrder = 0;
+					sColumn.ShowSearchOrder = 0;
 					sColumn.DefaultValue = "";
 					sColumn.HasCheckConstraint = false;
 					oTable.Columns.Add("ADDBY", sColumn);
@@ -593,9 +593,9 @@ namespace Welririx.AssetManagement.Park
 					sColumn.CommonID = "AddedDateTime";
 					sColumn.DataType = "T";
 					sColumn.ParentObject = oTable;
-					sColumn.Length = (short)0;
-					sColumn.UseSearchOrder = (short)0;
-					sColumn.ShowSearchOrder = (short)0;
+					sColumn.Length = 0;
+					sColumn.UseSearchOrder = 0;
+					sColumn.ShowSearchOrder = 0;
 					sColumn.DefaultValue = "GETDATE()";
 					sColumn.HasCheckConstraint = false;
 					oTable.Columns.Add("ADDDTTM", sColumn);
@@ -606,9 +606,9 @@ namespace Welririx.AssetManagement.Park
 					sColumn.CommonID = "Attachment";
 					sColumn.DataType = "I";
 					sColumn.ParentObject = oTable;
-					sColumn.Length = (short)0;
-					sColumn.UseSearchOrder = (short)0;
-					sColumn.ShowSearchOrder = (short)0;
+					sColumn.Length = 0;
+					sColumn.UseSearchOrder = 0;
+					sColumn.ShowSearchOrder = 0;
 					sColumn.DefaultValue = "";
 					sColumn.HasCheckConstraint = false;
 					sColumn.FKey = "Core.Attachments.ATTCHMT";
@@ -624,9 +624,9 @@ namespace Welririx.AssetManagement.Park
 					sColumn.CommonID = "Inspection";
 					sColumn.DataType = "I";
 					sColumn.ParentObject = oTable;
-					sColumn.Length = (short)0;
-					sColumn.UseSearchOrder = (short)0;
-					sColumn.ShowSearchOrder = (short)0;
+					sColumn.Length = 0;
+					sColumn.UseSearchOrder = 0;
+					sColumn.ShowSearchOrder = 0;
 					sColumn.DefaultValue = "";
 					sColumn.HasCheckConstraint = false;
 					sColumn.FKey = "AssetManagement.Park.PARKSERVICEINSP";
@@ -642,9 +642,9 @@ namespace Welririx.AssetManagement.Park
 					sColumn.CommonID = "IsDefault";
 					sColumn.DataType = "V";
 					sColumn.ParentObject = oTable;
-					sColumn.Length = (short)1;
-					sColumn.UseSearchOrder = (short)0;
-					sColumn.ShowSearchOrder = (short)0;
+					sColumn.Length = 1;
+					sColumn.UseSearchOrder = 0;
+					sColumn.ShowSearchOrder = 0;
 					sColumn.DefaultValue = "";
 					sColumn.HasCheckConstraint = false;
 					oTable.Columns.Add("DEFATTCHMT", sColumn);
@@ -655,9 +655,9 @@ namespace Welririx.AssetManagement.Park
 					sColumn.CommonID = "LastModifiedBy";
 					sColumn.DataType = "V";
 					sColumn.ParentObject = oTable;
-					sColumn.Length = (short)30;
-					sColumn.UseSearchOrder = (short)0;
-					sColumn.ShowSearchOrder = (short)0;
+					sColumn.Length = 30;
+					sColumn.UseSearchOrder = 0;
+					sColumn.ShowSearchOrder = 0;
 					sColumn.DefaultValue = "";
 					sColumn.HasCheckConstraint = false;
 					oTable.Columns.Add("MODBY", sColumn);
@@ -668,9 +668,9 @@ namespace Welririx.AssetManagement.Park
 					sColumn.CommonID = "LastModifiedDateTime";
 					sColumn.DataType = "T";
 					sColumn.ParentObject = oTable;
-					sColumn.Length = (short)0;
-					sColumn.UseSearchOrder = (short)0;
-					sColumn.ShowSearchOrder = (short)0;
+					sColumn.Length = 0;
+					sColumn.UseSearchOrder = 0;
+					sColumn.ShowSearchOrder = 0;
 					sColumn.DefaultValue = "";
 					sColumn.HasCheckConstraint = false;
 					oTable.Columns.Add("MODDTTM", sColumn);	

@@ -53,10 +53,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsAsset = GetChild(@"Welririx.AssetManagement.Asset", "Asset", ref rlcAsset, true);
                 if (rdAsAsset[0].Code == NewChildCode) {
-                    ((IAssetBase)((IAsset)(rlcAsset))).AssetKey = _pARKServiceInspectionBaseData.COMPKEY;
+                    ((IAsset)(rlcAsset)).AssetKey = _pARKServiceInspectionBaseData.COMPKEY;
                 }
                 else if (rlcAsset != null) {
-                    _pARKServiceInspectionBaseData.COMPKEY = ((IAssetBase)((IAsset)(rlcAsset))).AssetKey;
+                    _pARKServiceInspectionBaseData.COMPKEY = ((IAsset)(rlcAsset)).AssetKey;
                     InternalOnPropertyChanged("COMPKEY", _pARKServiceInspectionBaseData.COMPKEY);
                 }
                 return ((IAsset)(rlcAsset));
@@ -71,27 +71,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IAsset)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.COMPKEY != NullDefault.IntDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("COMPKEY");
                     bValPC = true;
                 }
-                else if (((((IAsset)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.COMPKEY != ((IAssetBase)(value)).AssetKey))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.COMPKEY != value.AssetKey))) {
                     _pARKServiceInspectionBaseData.SetDirty("COMPKEY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IAsset)(value)) == null) 
-                            || (((IAssetBase)(value)).AssetKey == 0)) {
+                if ((value == null) 
+                            || (value.AssetKey == 0)) {
                     RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.COMPKEY = 1;
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.Asset", "Asset", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.Asset", "Asset", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.COMPKEY = ((IAssetBase)(value)).AssetKey;
+                    _pARKServiceInspectionBaseData.COMPKEY = value.AssetKey;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("COMPKEY");
                 if (bValPC) {
@@ -237,10 +237,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsAssignedTo = GetChild(@"Welririx.Resources.Employee", "AssignedTo", ref rlcAssignedTo, true);
                 if (rdAsAssignedTo[0].Code == NewChildCode) {
-                    ((IEmployeeBase)((IEmployee)(rlcAssignedTo))).EmployeeID = _pARKServiceInspectionBaseData.ASSIGNTO;
+                    ((IEmployee)(rlcAssignedTo)).EmployeeID = _pARKServiceInspectionBaseData.ASSIGNTO;
                 }
                 else if (rlcAssignedTo != null) {
-                    _pARKServiceInspectionBaseData.ASSIGNTO = ((IEmployeeBase)((IEmployee)(rlcAssignedTo))).EmployeeID;
+                    _pARKServiceInspectionBaseData.ASSIGNTO = ((IEmployee)(rlcAssignedTo)).EmployeeID;
                     InternalOnPropertyChanged("ASSIGNTO", _pARKServiceInspectionBaseData.ASSIGNTO);
                 }
                 return ((Welririx.Resources.IEmployee)(rlcAssignedTo));
@@ -255,27 +255,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IEmployee)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.ASSIGNTO != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("ASSIGNTO");
                     bValPC = true;
                 }
-                else if (((((IEmployee)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.ASSIGNTO != ((IEmployeeBase)(value)).EmployeeID))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.ASSIGNTO != value.EmployeeID))) {
                     _pARKServiceInspectionBaseData.SetDirty("ASSIGNTO");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IEmployee)(value)) == null) 
-                            || (((IEmployeeBase)(value)).EmployeeID == "")) {
+                if ((value == null) 
+                            || (value.EmployeeID == "")) {
                     RemoveChild("Welririx.Resources.Employee", "AssignedTo");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.ASSIGNTO = " ";
                 }
                 else {
-                    SetChild("Welririx.Resources.Employee", "AssignedTo", ((IComponent)(value)));
+                    SetChild("Welririx.Resources.Employee", "AssignedTo", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.ASSIGNTO = ((IEmployeeBase)(value)).EmployeeID;
+                    _pARKServiceInspectionBaseData.ASSIGNTO = value.EmployeeID;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("ASSIGNTO");
                 if (bValPC) {
@@ -301,10 +301,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsBudgetNumber = GetChild(@"Welririx.Resources.BudgetNumber", "BudgetNumber", ref rlcBudgetNumber, true);
                 if (rdAsBudgetNumber[0].Code == NewChildCode) {
-                    ((IBudgetNumberBase)((IBudgetNumber)(rlcBudgetNumber))).BudgetNumberKey = _pARKServiceInspectionBaseData.BUDGETNUMBER;
+                    ((IBudgetNumber)(rlcBudgetNumber)).BudgetNumberKey = _pARKServiceInspectionBaseData.BUDGETNUMBER;
                 }
                 else if (rlcBudgetNumber != null) {
-                    _pARKServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumberBase)((IBudgetNumber)(rlcBudgetNumber))).BudgetNumberKey;
+                    _pARKServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumber)(rlcBudgetNumber)).BudgetNumberKey;
                     InternalOnPropertyChanged("BUDGETNUMBER", _pARKServiceInspectionBaseData.BUDGETNUMBER);
                 }
                 return ((Welririx.Resources.IBudgetNumber)(rlcBudgetNumber));
@@ -319,27 +319,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IBudgetNumber)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.BUDGETNUMBER != NullDefault.IntDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("BUDGETNUMBER");
                     bValPC = true;
                 }
-                else if (((((IBudgetNumber)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.BUDGETNUMBER != ((IBudgetNumberBase)(value)).BudgetNumberKey))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.BUDGETNUMBER != value.BudgetNumberKey))) {
                     _pARKServiceInspectionBaseData.SetDirty("BUDGETNUMBER");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IBudgetNumber)(value)) == null) 
-                            || (((IBudgetNumberBase)(value)).BudgetNumberKey == 0)) {
+                if ((value == null) 
+                            || (value.BudgetNumberKey == 0)) {
                     RemoveChild("Welririx.Resources.BudgetNumber", "BudgetNumber");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.BUDGETNUMBER = 1;
                 }
                 else {
-                    SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ((IComponent)(value)));
+                    SetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.BUDGETNUMBER = ((IBudgetNumberBase)(value)).BudgetNumberKey;
+                    _pARKServiceInspectionBaseData.BUDGETNUMBER = value.BudgetNumberKey;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("BUDGETNUMBER");
                 if (bValPC) {
@@ -425,10 +425,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsCompletedBy = GetChild(@"Welririx.Resources.Employee", "CompletedBy", ref rlcCompletedBy, true);
                 if (rdAsCompletedBy[0].Code == NewChildCode) {
-                    ((IEmployeeBase)((IEmployee)(rlcCompletedBy))).EmployeeID = _pARKServiceInspectionBaseData.COMPBY;
+                    ((IEmployee)(rlcCompletedBy)).EmployeeID = _pARKServiceInspectionBaseData.COMPBY;
                 }
                 else if (rlcCompletedBy != null) {
-                    _pARKServiceInspectionBaseData.COMPBY = ((IEmployeeBase)((IEmployee)(rlcCompletedBy))).EmployeeID;
+                    _pARKServiceInspectionBaseData.COMPBY = ((IEmployee)(rlcCompletedBy)).EmployeeID;
                     InternalOnPropertyChanged("COMPBY", _pARKServiceInspectionBaseData.COMPBY);
                 }
                 return ((Welririx.Resources.IEmployee)(rlcCompletedBy));
@@ -443,27 +443,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IEmployee)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.COMPBY != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("COMPBY");
                     bValPC = true;
                 }
-                else if (((((IEmployee)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.COMPBY != ((IEmployeeBase)(value)).EmployeeID))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.COMPBY != value.EmployeeID))) {
                     _pARKServiceInspectionBaseData.SetDirty("COMPBY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IEmployee)(value)) == null) 
-                            || (((IEmployeeBase)(value)).EmployeeID == "")) {
+                if ((value == null) 
+                            || (value.EmployeeID == "")) {
                     RemoveChild("Welririx.Resources.Employee", "CompletedBy");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.COMPBY = " ";
                 }
                 else {
-                    SetChild("Welririx.Resources.Employee", "CompletedBy", ((IComponent)(value)));
+                    SetChild("Welririx.Resources.Employee", "CompletedBy", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.COMPBY = ((IEmployeeBase)(value)).EmployeeID;
+                    _pARKServiceInspectionBaseData.COMPBY = value.EmployeeID;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("COMPBY");
                 if (bValPC) {
@@ -549,10 +549,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsGroupInspection = GetChild(@"Welririx.AssetManagement.GroupInspection", "GroupInspection", ref rlcGroupInspection, true);
                 if (rdAsGroupInspection[0].Code == NewChildCode) {
-                    ((IGroupInspectionBase)((IGroupInspection)(rlcGroupInspection))).GroupInspectionKey = _pARKServiceInspectionBaseData.GROUPINSPKEY;
+                    ((IGroupInspection)(rlcGroupInspection)).GroupInspectionKey = _pARKServiceInspectionBaseData.GROUPINSPKEY;
                 }
                 else if (rlcGroupInspection != null) {
-                    _pARKServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspectionBase)((IGroupInspection)(rlcGroupInspection))).GroupInspectionKey;
+                    _pARKServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspection)(rlcGroupInspection)).GroupInspectionKey;
                     InternalOnPropertyChanged("GROUPINSPKEY", _pARKServiceInspectionBaseData.GROUPINSPKEY);
                 }
                 return ((IGroupInspection)(rlcGroupInspection));
@@ -567,27 +567,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IGroupInspection)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.GROUPINSPKEY != NullDefault.IntDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("GROUPINSPKEY");
                     bValPC = true;
                 }
-                else if (((((IGroupInspection)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.GROUPINSPKEY != ((IGroupInspectionBase)(value)).GroupInspectionKey))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.GROUPINSPKEY != value.GroupInspectionKey))) {
                     _pARKServiceInspectionBaseData.SetDirty("GROUPINSPKEY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IGroupInspection)(value)) == null) 
-                            || (((IGroupInspectionBase)(value)).GroupInspectionKey == 0)) {
+                if ((value == null) 
+                            || (value.GroupInspectionKey == 0)) {
                     RemoveChild("Welririx.AssetManagement.GroupInspection", "GroupInspection");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.GROUPINSPKEY = 1;
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspectionBase)(value)).GroupInspectionKey;
+                    _pARKServiceInspectionBaseData.GROUPINSPKEY = value.GroupInspectionKey;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
                 if (bValPC) {
@@ -613,10 +613,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsGroupInspectionSchedule = GetChild(@"Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref rlcGroupInspectionSchedule, true);
                 if (rdAsGroupInspectionSchedule[0].Code == NewChildCode) {
-                    ((IGroupInspectionScheduleBase)((IGroupInspectionSchedule)(rlcGroupInspectionSchedule))).GroupInspectionScheduleKey = _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY;
+                    ((IGroupInspectionSchedule)(rlcGroupInspectionSchedule)).GroupInspectionScheduleKey = _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY;
                 }
                 else if (rlcGroupInspectionSchedule != null) {
-                    _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionScheduleBase)((IGroupInspectionSchedule)(rlcGroupInspectionSchedule))).GroupInspectionScheduleKey;
+                    _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionSchedule)(rlcGroupInspectionSchedule)).GroupInspectionScheduleKey;
                     InternalOnPropertyChanged("GRPINSPSCHEDKEY", _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY);
                 }
                 return ((IGroupInspectionSchedule)(rlcGroupInspectionSchedule));
@@ -631,27 +631,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IGroupInspectionSchedule)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.GRPINSPSCHEDKEY != NullDefault.IntDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("GRPINSPSCHEDKEY");
                     bValPC = true;
                 }
-                else if (((((IGroupInspectionSchedule)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.GRPINSPSCHEDKEY != ((IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.GRPINSPSCHEDKEY != value.GroupInspectionScheduleKey))) {
                     _pARKServiceInspectionBaseData.SetDirty("GRPINSPSCHEDKEY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IGroupInspectionSchedule)(value)) == null) 
-                            || (((IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey == 0)) {
+                if ((value == null) 
+                            || (value.GroupInspectionScheduleKey == 0)) {
                     RemoveChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY = 1;
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY = ((IGroupInspectionScheduleBase)(value)).GroupInspectionScheduleKey;
+                    _pARKServiceInspectionBaseData.GRPINSPSCHEDKEY = value.GroupInspectionScheduleKey;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("GRPINSPSCHEDKEY");
                 if (bValPC) {
@@ -677,10 +677,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsInitiatedBy = GetChild(@"Welririx.Resources.Employee", "InitiatedBy", ref rlcInitiatedBy, true);
                 if (rdAsInitiatedBy[0].Code == NewChildCode) {
-                    ((IEmployeeBase)((IEmployee)(rlcInitiatedBy))).EmployeeID = _pARKServiceInspectionBaseData.INITBY;
+                    ((IEmployee)(rlcInitiatedBy)).EmployeeID = _pARKServiceInspectionBaseData.INITBY;
                 }
                 else if (rlcInitiatedBy != null) {
-                    _pARKServiceInspectionBaseData.INITBY = ((IEmployeeBase)((IEmployee)(rlcInitiatedBy))).EmployeeID;
+                    _pARKServiceInspectionBaseData.INITBY = ((IEmployee)(rlcInitiatedBy)).EmployeeID;
                     InternalOnPropertyChanged("INITBY", _pARKServiceInspectionBaseData.INITBY);
                 }
                 return ((Welririx.Resources.IEmployee)(rlcInitiatedBy));
@@ -695,27 +695,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IEmployee)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.INITBY != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("INITBY");
                     bValPC = true;
                 }
-                else if (((((IEmployee)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.INITBY != ((IEmployeeBase)(value)).EmployeeID))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.INITBY != value.EmployeeID))) {
                     _pARKServiceInspectionBaseData.SetDirty("INITBY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IEmployee)(value)) == null) 
-                            || (((IEmployeeBase)(value)).EmployeeID == "")) {
+                if ((value == null) 
+                            || (value.EmployeeID == "")) {
                     RemoveChild("Welririx.Resources.Employee", "InitiatedBy");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.INITBY = " ";
                 }
                 else {
-                    SetChild("Welririx.Resources.Employee", "InitiatedBy", ((IComponent)(value)));
+                    SetChild("Welririx.Resources.Employee", "InitiatedBy", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.INITBY = ((IEmployeeBase)(value)).EmployeeID;
+                    _pARKServiceInspectionBaseData.INITBY = value.EmployeeID;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("INITBY");
                 if (bValPC) {
@@ -759,7 +759,7 @@ namespace Welririx.AssetManagement.Park {
                 IComponent tempVar = null;
                 Result rdAsInspectionAttachments = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionAttachmentCollection", "InspectionAttachments", ref tempVar);
                 if (rdAsInspectionAttachments[0].Code == NewChildCode) {
-                    ((IPARKServiceInspectionAttachmentCollectionBase)((IPARKServiceInspectionAttachmentCollection)(tempVar))).Inspection = _pARKServiceInspectionBaseData.INSPKEY;
+                    ((IPARKServiceInspectionAttachmentCollection)(tempVar)).Inspection = _pARKServiceInspectionBaseData.INSPKEY;
                 }
                 return ((IPARKServiceInspectionAttachmentCollection)(tempVar));
             }
@@ -813,10 +813,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsInspectionSchedule = GetChild(@"Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref rlcInspectionSchedule, true);
                 if (rdAsInspectionSchedule[0].Code == NewChildCode) {
-                    ((IInspectionScheduleBase)((IInspectionSchedule)(rlcInspectionSchedule))).InspectionScheduleKey = _pARKServiceInspectionBaseData.INSPSCHEDKEY;
+                    ((IInspectionSchedule)(rlcInspectionSchedule)).InspectionScheduleKey = _pARKServiceInspectionBaseData.INSPSCHEDKEY;
                 }
                 else if (rlcInspectionSchedule != null) {
-                    _pARKServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionScheduleBase)((IInspectionSchedule)(rlcInspectionSchedule))).InspectionScheduleKey;
+                    _pARKServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionSchedule)(rlcInspectionSchedule)).InspectionScheduleKey;
                     InternalOnPropertyChanged("INSPSCHEDKEY", _pARKServiceInspectionBaseData.INSPSCHEDKEY);
                 }
                 return ((IInspectionSchedule)(rlcInspectionSchedule));
@@ -831,27 +831,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IInspectionSchedule)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.INSPSCHEDKEY != NullDefault.IntDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("INSPSCHEDKEY");
                     bValPC = true;
                 }
-                else if (((((IInspectionSchedule)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.INSPSCHEDKEY != ((IInspectionScheduleBase)(value)).InspectionScheduleKey))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.INSPSCHEDKEY != value.InspectionScheduleKey))) {
                     _pARKServiceInspectionBaseData.SetDirty("INSPSCHEDKEY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IInspectionSchedule)(value)) == null) 
-                            || (((IInspectionScheduleBase)(value)).InspectionScheduleKey == 0)) {
+                if ((value == null) 
+                            || (value.InspectionScheduleKey == 0)) {
                     RemoveChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.INSPSCHEDKEY = 1;
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.INSPSCHEDKEY = ((IInspectionScheduleBase)(value)).InspectionScheduleKey;
+                    _pARKServiceInspectionBaseData.INSPSCHEDKEY = value.InspectionScheduleKey;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("INSPSCHEDKEY");
                 if (bValPC) {
@@ -877,10 +877,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsInspectionSource = GetChild(@"Welririx.AssetManagement.AssetSource", "InspectionSource", ref rlcInspectionSource, true);
                 if (rdAsInspectionSource[0].Code == NewChildCode) {
-                    ((IComponentCode)((IAssetSource)(rlcInspectionSource))).Code = _pARKServiceInspectionBaseData.INSPSOURCE;
+                    ((IAssetSource)(rlcInspectionSource)).Code = _pARKServiceInspectionBaseData.INSPSOURCE;
                 }
                 else if (rlcInspectionSource != null) {
-                    _pARKServiceInspectionBaseData.INSPSOURCE = ((IComponentCode)((IAssetSource)(rlcInspectionSource))).Code;
+                    _pARKServiceInspectionBaseData.INSPSOURCE = ((IAssetSource)(rlcInspectionSource)).Code;
                     InternalOnPropertyChanged("INSPSOURCE", _pARKServiceInspectionBaseData.INSPSOURCE);
                 }
                 return ((IAssetSource)(rlcInspectionSource));
@@ -895,27 +895,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IAssetSource)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.INSPSOURCE != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("INSPSOURCE");
                     bValPC = true;
                 }
-                else if (((((IAssetSource)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.INSPSOURCE != ((IComponentCode)(value)).Code))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.INSPSOURCE != value.Code))) {
                     _pARKServiceInspectionBaseData.SetDirty("INSPSOURCE");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IAssetSource)(value)) == null) 
-                            || (((IComponentCode)(value)).Code == "")) {
+                if ((value == null) 
+                            || (value.Code == "")) {
                     RemoveChild("Welririx.AssetManagement.AssetSource", "InspectionSource");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.INSPSOURCE = " ";
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.INSPSOURCE = ((IComponentCode)(value)).Code;
+                    _pARKServiceInspectionBaseData.INSPSOURCE = value.Code;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("INSPSOURCE");
                 if (bValPC) {
@@ -941,10 +941,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsInspectionType = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ref rlcInspectionType, true);
                 if (rdAsInspectionType[0].Code == NewChildCode) {
-                    ((IPARKServiceInspectionTypeBase)((IPARKServiceInspectionType)(rlcInspectionType))).InspectionTypeKey = _pARKServiceInspectionBaseData.INSPTYPEKEY;
+                    ((IPARKServiceInspectionType)(rlcInspectionType)).InspectionTypeKey = _pARKServiceInspectionBaseData.INSPTYPEKEY;
                 }
                 else if (rlcInspectionType != null) {
-                    _pARKServiceInspectionBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase)((IPARKServiceInspectionType)(rlcInspectionType))).InspectionTypeKey;
+                    _pARKServiceInspectionBaseData.INSPTYPEKEY = ((IPARKServiceInspectionType)(rlcInspectionType)).InspectionTypeKey;
                     InternalOnPropertyChanged("INSPTYPEKEY", _pARKServiceInspectionBaseData.INSPTYPEKEY);
                 }
                 return ((IPARKServiceInspectionType)(rlcInspectionType));
@@ -959,27 +959,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IPARKServiceInspectionType)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.INSPTYPEKEY != NullDefault.IntDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
                     bValPC = true;
                 }
-                else if (((((IPARKServiceInspectionType)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.INSPTYPEKEY != ((IPARKServiceInspectionTypeBase)(value)).InspectionTypeKey))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.INSPTYPEKEY != value.InspectionTypeKey))) {
                     _pARKServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IPARKServiceInspectionType)(value)) == null) 
-                            || (((IPARKServiceInspectionTypeBase)(value)).InspectionTypeKey == 0)) {
+                if ((value == null) 
+                            || (value.InspectionTypeKey == 0)) {
                     RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.INSPTYPEKEY = 1;
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase)(value)).InspectionTypeKey;
+                    _pARKServiceInspectionBaseData.INSPTYPEKEY = value.InspectionTypeKey;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
                 if (bValPC) {
@@ -993,7 +993,7 @@ namespace Welririx.AssetManagement.Park {
                 IComponent tempVar = null;
                 Result rdAsObservations = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionObservationCollection", "Observations", ref tempVar);
                 if (rdAsObservations[0].Code == NewChildCode) {
-                    ((IPARKServiceInspectionObservationCollectionBase)((IPARKServiceInspectionObservationCollection)(tempVar))).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
+                    ((IPARKServiceInspectionObservationCollection)(tempVar)).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
                 }
                 return ((IPARKServiceInspectionObservationCollection)(tempVar));
             }
@@ -1052,10 +1052,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsPlanKey = GetChild(@"Welririx.Planning.Plan", "PlanKey", ref rlcPlanKey, true);
                 if (rdAsPlanKey[0].Code == NewChildCode) {
-                    ((IPlanBase)((IPlan)(rlcPlanKey))).PlanKey = _pARKServiceInspectionBaseData.PLANKEY;
+                    ((IPlan)(rlcPlanKey)).PlanKey = _pARKServiceInspectionBaseData.PLANKEY;
                 }
                 else if (rlcPlanKey != null) {
-                    _pARKServiceInspectionBaseData.PLANKEY = ((IPlanBase)((IPlan)(rlcPlanKey))).PlanKey;
+                    _pARKServiceInspectionBaseData.PLANKEY = ((IPlan)(rlcPlanKey)).PlanKey;
                     InternalOnPropertyChanged("PLANKEY", _pARKServiceInspectionBaseData.PLANKEY);
                 }
                 return ((Welririx.Planning.IPlan)(rlcPlanKey));
@@ -1070,27 +1070,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IPlan)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.PLANKEY != NullDefault.IntDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("PLANKEY");
                     bValPC = true;
                 }
-                else if (((((IPlan)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.PLANKEY != ((IPlanBase)(value)).PlanKey))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.PLANKEY != value.PlanKey))) {
                     _pARKServiceInspectionBaseData.SetDirty("PLANKEY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IPlan)(value)) == null) 
-                            || (((IPlanBase)(value)).PlanKey == 0)) {
+                if ((value == null) 
+                            || (value.PlanKey == 0)) {
                     RemoveChild("Welririx.Planning.Plan", "PlanKey");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.PLANKEY = 1;
                 }
                 else {
-                    SetChild("Welririx.Planning.Plan", "PlanKey", ((IComponent)(value)));
+                    SetChild("Welririx.Planning.Plan", "PlanKey", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.PLANKEY = ((IPlanBase)(value)).PlanKey;
+                    _pARKServiceInspectionBaseData.PLANKEY = value.PlanKey;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("PLANKEY");
                 if (bValPC) {
@@ -1116,10 +1116,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsPriority = GetChild(@"Welririx.AssetManagement.AssetPriority", "Priority", ref rlcPriority, true);
                 if (rdAsPriority[0].Code == NewChildCode) {
-                    ((IComponentCode)((IAssetPriority)(rlcPriority))).Code = _pARKServiceInspectionBaseData.PRIORITY;
+                    ((IAssetPriority)(rlcPriority)).Code = _pARKServiceInspectionBaseData.PRIORITY;
                 }
                 else if (rlcPriority != null) {
-                    _pARKServiceInspectionBaseData.PRIORITY = ((IComponentCode)((IAssetPriority)(rlcPriority))).Code;
+                    _pARKServiceInspectionBaseData.PRIORITY = ((IAssetPriority)(rlcPriority)).Code;
                     InternalOnPropertyChanged("PRIORITY", _pARKServiceInspectionBaseData.PRIORITY);
                 }
                 return ((IAssetPriority)(rlcPriority));
@@ -1134,27 +1134,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IAssetPriority)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.PRIORITY != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("PRIORITY");
                     bValPC = true;
                 }
-                else if (((((IAssetPriority)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.PRIORITY != ((IComponentCode)(value)).Code))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.PRIORITY != value.Code))) {
                     _pARKServiceInspectionBaseData.SetDirty("PRIORITY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IAssetPriority)(value)) == null) 
-                            || (((IComponentCode)(value)).Code == "")) {
+                if ((value == null) 
+                            || (value.Code == "")) {
                     RemoveChild("Welririx.AssetManagement.AssetPriority", "Priority");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.PRIORITY = " ";
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.AssetPriority", "Priority", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.AssetPriority", "Priority", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.PRIORITY = ((IComponentCode)(value)).Code;
+                    _pARKServiceInspectionBaseData.PRIORITY = value.Code;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("PRIORITY");
                 if (bValPC) {
@@ -1180,10 +1180,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsProblem = GetChild(@"Welririx.AssetManagement.AssetProblem", "Problem", ref rlcProblem, true);
                 if (rdAsProblem[0].Code == NewChildCode) {
-                    ((IComponentCode)((IAssetProblem)(rlcProblem))).Code = _pARKServiceInspectionBaseData.PROBLEM;
+                    ((IAssetProblem)(rlcProblem)).Code = _pARKServiceInspectionBaseData.PROBLEM;
                 }
                 else if (rlcProblem != null) {
-                    _pARKServiceInspectionBaseData.PROBLEM = ((IComponentCode)((IAssetProblem)(rlcProblem))).Code;
+                    _pARKServiceInspectionBaseData.PROBLEM = ((IAssetProblem)(rlcProblem)).Code;
                     InternalOnPropertyChanged("PROBLEM", _pARKServiceInspectionBaseData.PROBLEM);
                 }
                 return ((IAssetProblem)(rlcProblem));
@@ -1198,27 +1198,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IAssetProblem)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.PROBLEM != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("PROBLEM");
                     bValPC = true;
                 }
-                else if (((((IAssetProblem)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.PROBLEM != ((IComponentCode)(value)).Code))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.PROBLEM != value.Code))) {
                     _pARKServiceInspectionBaseData.SetDirty("PROBLEM");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IAssetProblem)(value)) == null) 
-                            || (((IComponentCode)(value)).Code == "")) {
+                if ((value == null) 
+                            || (value.Code == "")) {
                     RemoveChild("Welririx.AssetManagement.AssetProblem", "Problem");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.PROBLEM = " ";
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.AssetProblem", "Problem", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.AssetProblem", "Problem", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.PROBLEM = ((IComponentCode)(value)).Code;
+                    _pARKServiceInspectionBaseData.PROBLEM = value.Code;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("PROBLEM");
                 if (bValPC) {
@@ -1244,10 +1244,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsProject = GetChild(@"Welririx.AssetManagement.AssetProject", "Project", ref rlcProject, true);
                 if (rdAsProject[0].Code == NewChildCode) {
-                    ((IComponentCode)((IAssetProject)(rlcProject))).Code = _pARKServiceInspectionBaseData.PROJECT;
+                    ((IAssetProject)(rlcProject)).Code = _pARKServiceInspectionBaseData.PROJECT;
                 }
                 else if (rlcProject != null) {
-                    _pARKServiceInspectionBaseData.PROJECT = ((IComponentCode)((IAssetProject)(rlcProject))).Code;
+                    _pARKServiceInspectionBaseData.PROJECT = ((IAssetProject)(rlcProject)).Code;
                     InternalOnPropertyChanged("PROJECT", _pARKServiceInspectionBaseData.PROJECT);
                 }
                 return ((IAssetProject)(rlcProject));
@@ -1262,27 +1262,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IAssetProject)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.PROJECT != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("PROJECT");
                     bValPC = true;
                 }
-                else if (((((IAssetProject)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.PROJECT != ((IComponentCode)(value)).Code))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.PROJECT != value.Code))) {
                     _pARKServiceInspectionBaseData.SetDirty("PROJECT");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IAssetProject)(value)) == null) 
-                            || (((IComponentCode)(value)).Code == "")) {
+                if ((value == null) 
+                            || (value.Code == "")) {
                     RemoveChild("Welririx.AssetManagement.AssetProject", "Project");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.PROJECT = " ";
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.AssetProject", "Project", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.AssetProject", "Project", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.PROJECT = ((IComponentCode)(value)).Code;
+                    _pARKServiceInspectionBaseData.PROJECT = value.Code;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("PROJECT");
                 if (bValPC) {
@@ -1338,10 +1338,10 @@ namespace Welririx.AssetManagement.Park {
                 }
                 rdAsResponsibility = GetChild(@"Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref rlcResponsibility, true);
                 if (rdAsResponsibility[0].Code == NewChildCode) {
-                    ((IComponentCode)((IAssetResponsibility)(rlcResponsibility))).Code = _pARKServiceInspectionBaseData.RESPONSIBILITY;
+                    ((IAssetResponsibility)(rlcResponsibility)).Code = _pARKServiceInspectionBaseData.RESPONSIBILITY;
                 }
                 else if (rlcResponsibility != null) {
-                    _pARKServiceInspectionBaseData.RESPONSIBILITY = ((IComponentCode)((IAssetResponsibility)(rlcResponsibility))).Code;
+                    _pARKServiceInspectionBaseData.RESPONSIBILITY = ((IAssetResponsibility)(rlcResponsibility)).Code;
                     InternalOnPropertyChanged("RESPONSIBILITY", _pARKServiceInspectionBaseData.RESPONSIBILITY);
                 }
                 return ((IAssetResponsibility)(rlcResponsibility));
@@ -1356,27 +1356,27 @@ namespace Welririx.AssetManagement.Park {
                 // Determine if the linked component is different to the one we have stored,
                 // and if so consider the record dirty.
                 bool bValPC = false;
-                if (((((IAssetResponsibility)(value)) == null) 
+                if (((value == null) 
                             && (_pARKServiceInspectionBaseData.RESPONSIBILITY != NullDefault.StringDefault))) {
                     _pARKServiceInspectionBaseData.SetDirty("RESPONSIBILITY");
                     bValPC = true;
                 }
-                else if (((((IAssetResponsibility)(value)) != null) 
-                            && (_pARKServiceInspectionBaseData.RESPONSIBILITY != ((IComponentCode)(value)).Code))) {
+                else if (((value != null) 
+                            && (_pARKServiceInspectionBaseData.RESPONSIBILITY != value.Code))) {
                     _pARKServiceInspectionBaseData.SetDirty("RESPONSIBILITY");
                     bValPC = true;
                 }
                 // Now record the link for writing
-                if ((((IAssetResponsibility)(value)) == null) 
-                            || (((IComponentCode)(value)).Code == "")) {
+                if ((value == null) 
+                            || (value.Code == "")) {
                     RemoveChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility");
                     // Record the fact that this child has been un-linked
                     _pARKServiceInspectionBaseData.RESPONSIBILITY = " ";
                 }
                 else {
-                    SetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", ((IComponent)(value)));
+                    SetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", value);
                     // Record the "filled in" columns for the write
-                    _pARKServiceInspectionBaseData.RESPONSIBILITY = ((IComponentCode)(value)).Code;
+                    _pARKServiceInspectionBaseData.RESPONSIBILITY = value.Code;
                 }
                 _pARKServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
                 if (bValPC) {
@@ -1390,7 +1390,7 @@ namespace Welririx.AssetManagement.Park {
                 IComponent tempVar = null;
                 Result rdAsSampleUnits = GetChild(@"Welririx.AssetManagement.Park.PARKInspectionSampleUnitCollection", "SampleUnits", ref tempVar);
                 if (rdAsSampleUnits[0].Code == NewChildCode) {
-                    ((IPARKInspectionSampleUnitCollectionBase)((IPARKInspectionSampleUnitCollection)(tempVar))).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
+                    ((IPARKInspectionSampleUnitCollection)(tempVar)).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
                 }
                 return ((IPARKInspectionSampleUnitCollection)(tempVar));
             }

@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Park
                     IPARKServiceInspectionDetailCollection oPARKServiceInspectionDetailCollection = (IPARKServiceInspectionDetailCollection)ServerApplication.NewComponent("Welririx.AssetManagement.Park.PARKServiceInspectionDetailCollection", null, this.UserInfo);
                     if (oPARKServiceInspectionDetailCollection != null)
                     {
-                        oRes = ((IReadOnlyComponent)oPARKServiceInspectionDetailCollection).Load();
+                        oRes = oPARKServiceInspectionDetailCollection.Load();
                         if (oRes.IsSuccess)
                         {
                             this.DisplayOrder = ((System.Collections.ICollection)oPARKServiceInspectionDetailCollection).Count + 1;

@@ -1566,20 +1566,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("COMPONENTTYPE")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) || (value != null && _pARKServiceInspectionObservationBaseData.COMPONENTTYPE != ((IComponentCode) value).Code))
+				if ((value == null && _pARKServiceInspectionObservationBaseData.COMPONENTTYPE != NullDefault.StringDefault) || (value != null && _pARKServiceInspectionObservationBaseData.COMPONENTTYPE != value.Code))
 				{
 					_pARKServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IComponentCode) value).Code == "") // defaults to unspecified
+				if (value == null || value.Code == "") // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType");
 					_pARKServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", (IComponent) value);
-					_pARKServiceInspectionObservationBaseData.COMPONENTTYPE = ((IComponentCode) value).Code;
+					SetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", value);
+					_pARKServiceInspectionObservationBaseData.COMPONENTTYPE = value.Code;
 				}
 				_pARKServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				if (fireOnPropertyChanged)
@@ -1655,20 +1655,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("INSPKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.INSPKEY != ((IPARKServiceInspectionBase) value).InspectionNumber))
+				if ((value == null && _pARKServiceInspectionObservationBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.INSPKEY != value.InspectionNumber))
 				{
 					_pARKServiceInspectionObservationBaseData.SetDirty("INSPKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IPARKServiceInspectionBase) value).InspectionNumber == 0) // defaults to unspecified
+				if (value == null || value.InspectionNumber == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey");
 					_pARKServiceInspectionObservationBaseData.INSPKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey", (IComponent) value);
-					_pARKServiceInspectionObservationBaseData.INSPKEY = ((IPARKServiceInspectionBase) value).InspectionNumber;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspection", "InspectionKey", value);
+					_pARKServiceInspectionObservationBaseData.INSPKEY = value.InspectionNumber;
 				}
 				_pARKServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				if (fireOnPropertyChanged)
@@ -1793,20 +1793,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.OBKEY != ((IPARKServiceInspectionTypeObservationBase) value).ObservationDefinitionKey))
+				if ((value == null && _pARKServiceInspectionObservationBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.OBKEY != value.ObservationDefinitionKey))
 				{
 					_pARKServiceInspectionObservationBaseData.SetDirty("OBKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IPARKServiceInspectionTypeObservationBase) value).ObservationDefinitionKey == 0) // defaults to unspecified
+				if (value == null || value.ObservationDefinitionKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinition");
 					_pARKServiceInspectionObservationBaseData.OBKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinition", (IComponent) value);
-					_pARKServiceInspectionObservationBaseData.OBKEY = ((IPARKServiceInspectionTypeObservationBase) value).ObservationDefinitionKey;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinition", value);
+					_pARKServiceInspectionObservationBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_pARKServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				if (fireOnPropertyChanged)
@@ -1876,20 +1876,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("OBSEVKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.OBSEVKEY != ((IPARKServiceInspectionTypeObSeverityBase) value).ObservationSeverityKey))
+				if ((value == null && _pARKServiceInspectionObservationBaseData.OBSEVKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.OBSEVKEY != value.ObservationSeverityKey))
 				{
 					_pARKServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IPARKServiceInspectionTypeObSeverityBase) value).ObservationSeverityKey == 0) // defaults to unspecified
+				if (value == null || value.ObservationSeverityKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObSeverity", "ObservationSeverity");
 					_pARKServiceInspectionObservationBaseData.OBSEVKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObSeverity", "ObservationSeverity", (IComponent) value);
-					_pARKServiceInspectionObservationBaseData.OBSEVKEY = ((IPARKServiceInspectionTypeObSeverityBase) value).ObservationSeverityKey;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObSeverity", "ObservationSeverity", value);
+					_pARKServiceInspectionObservationBaseData.OBSEVKEY = value.ObservationSeverityKey;
 				}
 				_pARKServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				if (fireOnPropertyChanged)
@@ -2104,20 +2104,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("SAMPLEUNIT")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.SAMPLEUNIT != ((IPARKInspectionSampleUnitBase) value).InspectionSampleUnitKey))
+				if ((value == null && _pARKServiceInspectionObservationBaseData.SAMPLEUNIT != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.SAMPLEUNIT != value.InspectionSampleUnitKey))
 				{
 					_pARKServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IPARKInspectionSampleUnitBase) value).InspectionSampleUnitKey == 0) // defaults to unspecified
+				if (value == null || value.InspectionSampleUnitKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKInspectionSampleUnit", "SampleUnit");
 					_pARKServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKInspectionSampleUnit", "SampleUnit", (IComponent) value);
-					_pARKServiceInspectionObservationBaseData.SAMPLEUNIT = ((IPARKInspectionSampleUnitBase) value).InspectionSampleUnitKey;
+					SetChild("Welririx.AssetManagement.Park.PARKInspectionSampleUnit", "SampleUnit", value);
+					_pARKServiceInspectionObservationBaseData.SAMPLEUNIT = value.InspectionSampleUnitKey;
 				}
 				_pARKServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				if (fireOnPropertyChanged)
@@ -2242,20 +2242,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("HISTKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.HISTKEY != ((IWorkOrderBase) value).WorkOrderNumber))
+				if ((value == null && _pARKServiceInspectionObservationBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionObservationBaseData.HISTKEY != value.WorkOrderNumber))
 				{
 					_pARKServiceInspectionObservationBaseData.SetDirty("HISTKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IWorkOrderBase) value).WorkOrderNumber == 0) // defaults to unspecified
+				if (value == null || value.WorkOrderNumber == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
 					_pARKServiceInspectionObservationBaseData.HISTKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", (IComponent) value);
-					_pARKServiceInspectionObservationBaseData.HISTKEY = ((IWorkOrderBase) value).WorkOrderNumber;
+					SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
+					_pARKServiceInspectionObservationBaseData.HISTKEY = value.WorkOrderNumber;
 				}
 				_pARKServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				if (fireOnPropertyChanged)

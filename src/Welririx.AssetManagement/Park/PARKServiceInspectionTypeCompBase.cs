@@ -60,11 +60,11 @@ namespace Welririx.AssetManagement.Park
 				if (result[0].Code == NewChildCode)
 				{
 					// newly created child: give it the key held by this component
-					((IComponentCode)(IPARKComponentType)child).Code = this._pARKServiceInspectionTypeCompBaseData.COMPTYPE;
+					((IPARKComponentType)child).Code = this._pARKServiceInspectionTypeCompBaseData.COMPTYPE;
 				}
 				else if (child != null)
 				{
-					this._pARKServiceInspectionTypeCompBaseData.COMPTYPE = ((IComponentCode)(IPARKComponentType)child).Code;
+					this._pARKServiceInspectionTypeCompBaseData.COMPTYPE = ((IPARKComponentType)child).Code;
 					this.InternalOnPropertyChanged("COMPTYPE", this._pARKServiceInspectionTypeCompBaseData.COMPTYPE);
 				}
 				return (IPARKComponentType)child;
@@ -74,7 +74,7 @@ namespace Welririx.AssetManagement.Park
 				bool notifyParent = false;
 				bool fireChangedEvent = false;
 
-				if ((value == null && this._pARKServiceInspectionTypeCompBaseData.COMPTYPE != NullDefault.StringDefault) || (value != null && this._pARKServiceInspectionTypeCompBaseData.COMPTYPE != ((IComponentCode)value).Code))
+				if ((value == null && this._pARKServiceInspectionTypeCompBaseData.COMPTYPE != NullDefault.StringDefault) || (value != null && this._pARKServiceInspectionTypeCompBaseData.COMPTYPE != value.Code))
 				{
 					this._pARKServiceInspectionTypeCompBaseData.SetDirty("COMPTYPE");
 					fireChangedEvent = true;
@@ -83,7 +83,7 @@ namespace Welririx.AssetManagement.Park
 					notifyParent = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					// unlinking the reference stores the null record
 					this.RemoveChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType");
@@ -91,8 +91,8 @@ namespace Welririx.AssetManagement.Park
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", (IComponent)value);
-					this._pARKServiceInspectionTypeCompBaseData.COMPTYPE = ((IComponentCode)value).Code;
+					this.SetChild("Welririx.AssetManagement.Park.PARKComponentType", "ComponentType", value);
+					this._pARKServiceInspectionTypeCompBaseData.COMPTYPE = value.Code;
 				}
 
 				this._pARKServiceInspectionTypeCompBaseData.SetNotNull("COMPTYPE");
@@ -128,11 +128,11 @@ namespace Welririx.AssetManagement.Park
 				if (result[0].Code == NewChildCode)
 				{
 					// newly created child: give it the key held by this component
-					((IPARKServiceInspectionTypeBase)(IPARKServiceInspectionType)child).InspectionTypeKey = this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY;
+					((IPARKServiceInspectionType)child).InspectionTypeKey = this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 				}
 				else if (child != null)
 				{
-					this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase)(IPARKServiceInspectionType)child).InspectionTypeKey;
+					this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IPARKServiceInspectionType)child).InspectionTypeKey;
 					this.InternalOnPropertyChanged("INSPTYPEKEY", this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 				}
 				return (IPARKServiceInspectionType)child;
@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement.Park
 				bool notifyParent = false;
 				bool fireChangedEvent = false;
 
-				if ((value == null && this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY != ((IPARKServiceInspectionTypeBase)value).InspectionTypeKey))
+				if ((value == null && this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					this._pARKServiceInspectionTypeCompBaseData.SetDirty("INSPTYPEKEY");
 					fireChangedEvent = true;
@@ -151,7 +151,7 @@ namespace Welririx.AssetManagement.Park
 					notifyParent = true;
 				}
 
-				if (value == null || ((IPARKServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					// unlinking the reference stores the null record
 					this.RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType");
@@ -159,8 +159,8 @@ namespace Welririx.AssetManagement.Park
 				}
 				else
 				{
-					this.SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", (IComponent)value);
-					this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase)value).InspectionTypeKey;
+					this.SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", value);
+					this._pARKServiceInspectionTypeCompBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				this._pARKServiceInspectionTypeCompBaseData.SetNotNull("INSPTYPEKEY");
@@ -224,7 +224,7 @@ namespace Welririx.AssetManagement.Park
 					result = result.Add(new Result(8050000, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
 					result = result.Add(success);
 				}
-				else if (this.IsDirty("COMPTYPE") && !this.ComponentType.IsEffective && ((IReadOnlyComponent)this.ComponentType).IsLoaded == true)
+				else if (this.IsDirty("COMPTYPE") && !this.ComponentType.IsEffective && this.ComponentType.IsLoaded == true)
 				{
 					// a newly linked code must be in effect
 					result = result.Add(new Result(2029, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", "ComponentType")));
@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.Park
 					result = result.Add(new Result(8050001, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
 					result = result.Add(success);
 				}
-				else if (this.IsDirty("INSPTYPEKEY") && !this.InspectionType.IsEffective && ((IReadOnlyComponent)this.InspectionType).IsLoaded == true)
+				else if (this.IsDirty("INSPTYPEKEY") && !this.InspectionType.IsEffective && this.InspectionType.IsLoaded == true)
 				{
 					// a newly linked inspection type must be in effect
 					result = result.Add(new Result(2029, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorNotEffective", "InspectionType")));

@@ -169,7 +169,7 @@ namespace Welririx.AssetManagement.Park
         {
             get
             {
-                return (IComponentData)_pARKServiceInspectionTypeCompBaseData;
+                return _pARKServiceInspectionTypeCompBaseData;
             }
         }
 

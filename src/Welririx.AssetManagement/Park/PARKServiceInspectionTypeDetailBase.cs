@@ -149,11 +149,11 @@ namespace Welririx.AssetManagement.Park
 				_result = GetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", ref _tempComponent, true);
 				if (_result[0].Code == NewChildCode)
 				{
-					((IPARKServiceInspectionTypeBase)(IPARKServiceInspectionType)_tempComponent).InspectionTypeKey = _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
+					((IPARKServiceInspectionType)_tempComponent).InspectionTypeKey = _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
 				}
 				else if (_tempComponent != null)
 				{
-					_pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase)(IPARKServiceInspectionType)_tempComponent).InspectionTypeKey;
+					_pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPARKServiceInspectionType)_tempComponent).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
 				return (IPARKServiceInspectionType)_tempComponent;
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement.Park
 			{
 				bool rDirty = false;
 				bool notify = false;
-				if ((value == null && _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY != ((IPARKServiceInspectionTypeBase)value).InspectionTypeKey))
+				if ((value == null && _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pARKServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
 					notify = true;
@@ -171,15 +171,15 @@ namespace Welririx.AssetManagement.Park
 					rDirty = true;
 				}
 
-				if (value == null || ((IPARKServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+				if (value == null || value.InspectionTypeKey == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType");
 					_pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", (IComponent)value);
-					_pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase)value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", value);
+					_pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 
 				_pARKServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionDetail", "ServiceInspectionDetail", (IComponent)value);
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionDetail", "ServiceInspectionDetail", value);
 					_pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY = value.ServiceInspDetailKey;
 				}
 
@@ -316,7 +316,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				else if (this.IsDirty("INSPTYPEKEY"))
 				{
-					if (!this.InspectionType.IsEffective && ((IReadOnlyComponent)this.InspectionType).IsLoaded == true)
+					if (!this.InspectionType.IsEffective && this.InspectionType.IsLoaded == true)
 					{
 						r = r.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "InspectionType")));
 					}
@@ -341,7 +341,7 @@ namespace Welririx.AssetManagement.Park
 				}
 				else if (this.IsDirty("INSPDETAILKEY"))
 				{
-					if (!this.ServiceInspectionDetail.IsEffective && ((IReadOnlyComponent)this.ServiceInspectionDetail).IsLoaded == true)
+					if (!this.ServiceInspectionDetail.IsEffective && this.ServiceInspectionDetail.IsLoaded == true)
 					{
 						r = r.Add(new Result(2029, ResultSeverity.Critical, LoadLocalString("Component_ErrorNotEffective", "ServiceInspectionDetail")));
 					}

@@ -558,7 +558,7 @@ namespace Welririx.AssetManagement.Park
 			{
 				bool fireOnPropertyChanged = false;
 				bool notifyParent = false;
-				if ((value == null && _pARKServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeIndexBaseData.INDEXKEY != ((Welririx.AssetManagement.IAssetIndex) value).InspectionIndexKey))
+				if ((value == null && _pARKServiceInspectionTypeIndexBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeIndexBaseData.INDEXKEY != value.InspectionIndexKey))
 				{
 					_pARKServiceInspectionTypeIndexBaseData.SetDirty("INDEXKEY");
 					fireOnPropertyChanged = true;
@@ -566,15 +566,15 @@ namespace Welririx.AssetManagement.Park
 					IsLoaded = false;
 					notifyParent = true;
 				}
-				if (value == null || ((Welririx.AssetManagement.IAssetIndex) value).InspectionIndexKey == 0) // defaults to unspecified
+				if (value == null || value.InspectionIndexKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.AssetIndex", "Index");
 					_pARKServiceInspectionTypeIndexBaseData.INDEXKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.AssetIndex", "Index", (IComponent) value);
-					_pARKServiceInspectionTypeIndexBaseData.INDEXKEY = ((Welririx.AssetManagement.IAssetIndex) value).InspectionIndexKey;
+					SetChild("Welririx.AssetManagement.AssetIndex", "Index", value);
+					_pARKServiceInspectionTypeIndexBaseData.INDEXKEY = value.InspectionIndexKey;
 				}
 				_pARKServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
 				if (notifyParent)
@@ -610,7 +610,7 @@ namespace Welririx.AssetManagement.Park
 			{
 				bool fireOnPropertyChanged = false;
 				bool notifyParent = false;
-				if ((value == null && _pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY != ((IPARKServiceInspectionTypeBase) value).InspectionTypeKey))
+				if ((value == null && _pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pARKServiceInspectionTypeIndexBaseData.SetDirty("INSPTYPEKEY");
 					fireOnPropertyChanged = true;
@@ -618,15 +618,15 @@ namespace Welririx.AssetManagement.Park
 					IsLoaded = false;
 					notifyParent = true;
 				}
-				if (value == null || ((IPARKServiceInspectionTypeBase) value).InspectionTypeKey == 0) // defaults to unspecified
+				if (value == null || value.InspectionTypeKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType");
 					_pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", (IComponent) value);
-					_pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase) value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", value);
+					_pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_pARKServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
 				if (notifyParent)

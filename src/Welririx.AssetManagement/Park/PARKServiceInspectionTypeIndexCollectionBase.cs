@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.Park
 				if(Component.IsEmptyValue(value))
 				{
 					_pARKServiceInspectionTypeIndexBaseData.SetNull("INDEXKEY");
-					_pARKServiceInspectionTypeIndexBaseData.INDEXKEY = (int)NullDefault.IntDefault;
+					_pARKServiceInspectionTypeIndexBaseData.INDEXKEY = NullDefault.IntDefault;
 				}
 				else	
 				{
@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement.Park
 				if(Component.IsEmptyValue(value))
 				{
 					_pARKServiceInspectionTypeIndexBaseData.SetNull("INSPTYPEKEY");
-					_pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY = (int)NullDefault.IntDefault;
+					_pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY = NullDefault.IntDefault;
 				}
 				else	
 				{
@@ -182,7 +182,7 @@ namespace Welririx.AssetManagement.Park
 		{
 			get
 			{
-				return (IComponentData)_pARKServiceInspectionTypeIndexBaseData;
+				return _pARKServiceInspectionTypeIndexBaseData;
 			}
 		}
 
@@ -311,12 +311,12 @@ namespace Welririx.AssetManagement.Park
 		/// </summary>
 		public override void SetDefaultValues()
 		{		
-			_pARKServiceInspectionTypeIndexBaseData.ADDBY = (string)NullDefault.StringDefault;
-			_pARKServiceInspectionTypeIndexBaseData.ADDDTTM = (DateTime)NullDefault.DateTimeDefault;
-			_pARKServiceInspectionTypeIndexBaseData.INDEXKEY = (int)NullDefault.IntDefault;
-			_pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY = (int)NullDefault.IntDefault;
-			_pARKServiceInspectionTypeIndexBaseData.MODBY = (string)NullDefault.StringDefault;
-			_pARKServiceInspectionTypeIndexBaseData.MODDTTM = (DateTime)NullDefault.DateTimeDefault;
+			_pARKServiceInspectionTypeIndexBaseData.ADDBY = NullDefault.StringDefault;
+			_pARKServiceInspectionTypeIndexBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			_pARKServiceInspectionTypeIndexBaseData.INDEXKEY = NullDefault.IntDefault;
+			_pARKServiceInspectionTypeIndexBaseData.INSPTYPEKEY = NullDefault.IntDefault;
+			_pARKServiceInspectionTypeIndexBaseData.MODBY = NullDefault.StringDefault;
+			_pARKServiceInspectionTypeIndexBaseData.MODDTTM = NullDefault.DateTimeDefault;
 
 			base.SetDefaultValues();
 	

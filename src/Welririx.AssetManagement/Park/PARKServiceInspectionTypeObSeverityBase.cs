@@ -663,20 +663,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("OBKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionTypeObSeverityBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeObSeverityBaseData.OBKEY != ((IPARKServiceInspectionTypeObservationBase) value).ObservationDefinitionKey))
+				if ((value == null && _pARKServiceInspectionTypeObSeverityBaseData.OBKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeObSeverityBaseData.OBKEY != value.ObservationDefinitionKey))
 				{
 					_pARKServiceInspectionTypeObSeverityBaseData.SetDirty("OBKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IPARKServiceInspectionTypeObservationBase) value).ObservationDefinitionKey == 0) // defaults to unspecified
+				if (value == null || value.ObservationDefinitionKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinitionKey");
 					_pARKServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinitionKey", (IComponent) value);
-					_pARKServiceInspectionTypeObSeverityBaseData.OBKEY = ((IPARKServiceInspectionTypeObservationBase) value).ObservationDefinitionKey;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionTypeObservation", "ObservationDefinitionKey", value);
+					_pARKServiceInspectionTypeObSeverityBaseData.OBKEY = value.ObservationDefinitionKey;
 				}
 				_pARKServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 				if (fireOnPropertyChanged)

@@ -840,20 +840,20 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (CanAutoLoad("INSPTYPEKEY")) LoadByKey();
 				bool fireOnPropertyChanged = false;
-				if ((value == null && _pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IPARKServiceInspectionTypeBase) value).InspectionTypeKey))
+				if ((value == null && _pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pARKServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
 					fireOnPropertyChanged = true;
 				}
-				if (value == null || ((IPARKServiceInspectionTypeBase) value).InspectionTypeKey == 0) // defaults to unspecified
+				if (value == null || value.InspectionTypeKey == 0) // defaults to unspecified
 				{
 					RemoveChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType");
 					_pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 				}
 				else
 				{
-					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", (IComponent) value);
-					_pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IPARKServiceInspectionTypeBase) value).InspectionTypeKey;
+					SetChild("Welririx.AssetManagement.Park.PARKServiceInspectionType", "InspectionType", value);
+					_pARKServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
 				}
 				_pARKServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				if (fireOnPropertyChanged)

@@ -44,9 +44,9 @@ namespace Welririx.AssetManagement.Park
 			get
 			{
 				if ((this.ExpireDate == Welririx.Core.Business.NullDefault.DateTimeDefault ||
-					((DateTime)this.ExpireDate).Date >= DateTime.Now.Date) &&
+					this.ExpireDate.Date >= DateTime.Now.Date) &&
 					(this.EffectiveDate == Welririx.Core.Business.NullDefault.DateTimeDefault ||
-					((DateTime)this.EffectiveDate).Date <= DateTime.Now.Date))
+					this.EffectiveDate.Date <= DateTime.Now.Date))
 				{
 					return true;
 				}

@@ -46,7 +46,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("A_1000_3678");
-                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentAddFailed, (ResultSeverity) ResultSeverity.Error, e);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentAddFailed, ResultSeverity.Error, e);
                 }
             }
             return oResult;
@@ -73,7 +73,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("U_1000_3678");
-                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentUpdateFailed, (ResultSeverity) ResultSeverity.Error, e);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentUpdateFailed, ResultSeverity.Error, e);
                 }
             }
             return oResult;
@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.Park
                 catch (Exception e)
                 {
                     oResult += RollBackTransaction("D_1000_3678");
-                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentDeleteFailed, (ResultSeverity) ResultSeverity.Error, e);
+                    oResult += new Welririx.Core.Result((long)Welririx.Core.DatabaseError.APIComponentDeleteFailed, ResultSeverity.Error, e);
                 }
             }
             return oResult;

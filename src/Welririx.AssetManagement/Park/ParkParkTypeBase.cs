@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement.Park
                              oTable.ProductFamily = "AssetManagement.Park";
                              oTable.HasNullRec = true;
                              oTable.Moniker = "Welririx.AssetManagement.Park.ParkParkType";
-                             oTable.TableType = (Welririx.Core.Data.TableType) (TableType.CodeEffectiveDates | TableType.BusinessClass);
+                             oTable.TableType = TableType.CodeEffectiveDates | TableType.BusinessClass;
                         SchemaColumn oColADDBY = new SchemaColumn();
                              oColADDBY.Name = "ADDBY";
                              oColADDBY.CommonID = "AddedBy";
@@ -291,7 +291,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -308,7 +308,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "CODE":
@@ -327,7 +327,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "DESCRIPT":
@@ -344,7 +344,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "EFFDATE":
@@ -361,7 +361,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "EXPDATE":
@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -395,7 +395,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -412,7 +412,7 @@ namespace Welririx.AssetManagement.Park
                     }
                     else
                     {
-                        oResult = new Welririx.Core.Result(2011L, (ResultSeverity) ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Welririx.Core.Result(2011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

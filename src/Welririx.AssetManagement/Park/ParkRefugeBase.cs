@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement.Park
 					if (CanAutoLoad(name)) {LoadByKey();}
 					if (value is String)
 					{
-						if ((String)value != (String) _parkRefugeBaseData.ADDBY)
+						if ((String)value != _parkRefugeBaseData.ADDBY)
 						{
 							_parkRefugeBaseData.SetDirty("ADDBY");
 							_parkRefugeBaseData.ADDBY = (String)value;
@@ -471,7 +471,7 @@ namespace Welririx.AssetManagement.Park
 					if (CanAutoLoad(name)) {LoadByKey();}
 					if (value is System.DateTime)
 					{
-						if ((System.DateTime)value != (System.DateTime) _parkRefugeBaseData.ADDDTTM)
+						if ((System.DateTime)value != _parkRefugeBaseData.ADDDTTM)
 						{
 							_parkRefugeBaseData.SetDirty("ADDDTTM");
 							_parkRefugeBaseData.ADDDTTM = (System.DateTime)value;
@@ -495,7 +495,7 @@ namespace Welririx.AssetManagement.Park
 				case "CODE":
 					if (value is String)
 					{
-						if ((String)value != (String) _parkRefugeBaseData.CODE)
+						if ((String)value != _parkRefugeBaseData.CODE)
 						{
 							_parkRefugeBaseData.SetDirty("CODE");
 							IsValid = false;
@@ -523,7 +523,7 @@ namespace Welririx.AssetManagement.Park
 					if (CanAutoLoad(name)) {LoadByKey();}
 					if (value is String)
 					{
-						if ((String)value != (String) _parkRefugeBaseData.DESCRIPT)
+						if ((String)value != _parkRefugeBaseData.DESCRIPT)
 						{
 							_parkRefugeBaseData.SetDirty("DESCRIPT");
 							_parkRefugeBaseData.DESCRIPT = (String)value;
@@ -548,7 +548,7 @@ namespace Welririx.AssetManagement.Park
 					if (CanAutoLoad(name)) {LoadByKey();}
 					if (value is System.DateTime)
 					{
-						if ((System.DateTime)value != (System.DateTime) _parkRefugeBaseData.EFFDATE)
+						if ((System.DateTime)value != _parkRefugeBaseData.EFFDATE)
 						{
 							_parkRefugeBaseData.SetDirty("EFFDATE");
 							_parkRefugeBaseData.EFFDATE = (System.DateTime)value;
@@ -573,7 +573,7 @@ namespace Welririx.AssetManagement.Park
 					if (CanAutoLoad(name)) {LoadByKey();}
 					if (value is System.DateTime)
 					{
-						if ((System.DateTime)value != (System.DateTime) _parkRefugeBaseData.EXPDATE)
+						if ((System.DateTime)value != _parkRefugeBaseData.EXPDATE)
 						{
 							_parkRefugeBaseData.SetDirty("EXPDATE");
 							_parkRefugeBaseData.EXPDATE = (System.DateTime)value;
@@ -598,7 +598,7 @@ namespace Welririx.AssetManagement.Park
 					if (CanAutoLoad(name)) {LoadByKey();}
 					if (value is String)
 					{
-						if ((String)value != (String) _parkRefugeBaseData.MODBY)
+						if ((String)value != _parkRefugeBaseData.MODBY)
 						{
 							_parkRefugeBaseData.SetDirty("MODBY");
 							_parkRefugeBaseData.MODBY = (String)value;
@@ -623,7 +623,7 @@ namespace Welririx.AssetManagement.Park
 					if (CanAutoLoad(name)) {LoadByKey();}
 					if (value is System.DateTime)
 					{
-						if ((System.DateTime)value != (System.DateTime) _parkRefugeBaseData.MODDTTM)
+						if ((System.DateTime)value != _parkRefugeBaseData.MODDTTM)
 						{
 							_parkRefugeBaseData.SetDirty("MODDTTM");
 							_parkRefugeBaseData.MODDTTM = (System.DateTime)value;

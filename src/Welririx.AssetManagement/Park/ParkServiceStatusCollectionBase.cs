@@ -47,7 +47,7 @@ namespace Welririx.AssetManagement.Park {
                     }
                     if (IsEmptyValue(value)) {
                         _parkServiceStatusBaseData.SetNull("CODE");
-                        _parkServiceStatusBaseData.CODE = ((string)(Welririx.Core.Business.NullDefault.StringDefault));
+                        _parkServiceStatusBaseData.CODE = Welririx.Core.Business.NullDefault.StringDefault;
                     }
                     else {
                         _parkServiceStatusBaseData.SetNotNull("CODE");
@@ -157,15 +157,15 @@ namespace Welririx.AssetManagement.Park {
         /// Sets default values to the class instance.
         /// </summary>
         public override void SetDefaultValues() {
-            _parkServiceStatusBaseData.ADDBY = ((string)(Welririx.Core.Business.NullDefault.StringDefault));
-            _parkServiceStatusBaseData.ADDDTTM = ((System.DateTime)(Welririx.Core.Business.NullDefault.DateTimeDefault));
-            _parkServiceStatusBaseData.CODE = ((string)(Welririx.Core.Business.NullDefault.StringDefault));
-            _parkServiceStatusBaseData.DESCRIPT = ((string)(Welririx.Core.Business.NullDefault.StringDefault));
-            _parkServiceStatusBaseData.EFFDATE = ((System.DateTime)(Welririx.Core.Business.NullDefault.DateTimeDefault));
-            _parkServiceStatusBaseData.EXPDATE = ((System.DateTime)(Welririx.Core.Business.NullDefault.DateTimeDefault));
-            _parkServiceStatusBaseData.INOUTSRV = ((string)(Welririx.Core.Business.NullDefault.StringDefault));
-            _parkServiceStatusBaseData.MODBY = ((string)(Welririx.Core.Business.NullDefault.StringDefault));
-            _parkServiceStatusBaseData.MODDTTM = ((System.DateTime)(Welririx.Core.Business.NullDefault.DateTimeDefault));
+            _parkServiceStatusBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault;
+            _parkServiceStatusBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
+            _parkServiceStatusBaseData.CODE = Welririx.Core.Business.NullDefault.StringDefault;
+            _parkServiceStatusBaseData.DESCRIPT = Welririx.Core.Business.NullDefault.StringDefault;
+            _parkServiceStatusBaseData.EFFDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
+            _parkServiceStatusBaseData.EXPDATE = Welririx.Core.Business.NullDefault.DateTimeDefault;
+            _parkServiceStatusBaseData.INOUTSRV = Welririx.Core.Business.NullDefault.StringDefault;
+            _parkServiceStatusBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
+            _parkServiceStatusBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
             base.SetDefaultValues();
         }
     }

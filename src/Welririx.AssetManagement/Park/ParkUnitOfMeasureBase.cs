@@ -134,48 +134,48 @@ namespace Welririx.AssetManagement.Park
                 case "ADDBY":
                 {
                     if (this.CanAutoLoad(name)) this.LoadByKey();
-                    o = (object) _parkUnitOfMeasureBaseData.ADDBY;
+                    o = _parkUnitOfMeasureBaseData.ADDBY;
                     break;
                 }
                 case "ADDDTTM":
                 {
                     if (this.CanAutoLoad(name)) this.LoadByKey();
-                    o = (object) _parkUnitOfMeasureBaseData.ADDDTTM;
+                    o = _parkUnitOfMeasureBaseData.ADDDTTM;
                     break;
                 }
                 case "CODE":
                 {
-                    o = (object) _parkUnitOfMeasureBaseData.CODE;
+                    o = _parkUnitOfMeasureBaseData.CODE;
                     break;
                 }
                 case "DESCRIPT":
                 {
                     if (this.CanAutoLoad(name)) this.LoadByKey();
-                    o = (object) _parkUnitOfMeasureBaseData.DESCRIPT;
+                    o = _parkUnitOfMeasureBaseData.DESCRIPT;
                     break;
                 }
                 case "EFFDATE":
                 {
                     if (this.CanAutoLoad(name)) this.LoadByKey();
-                    o = (object) _parkUnitOfMeasureBaseData.EFFDATE;
+                    o = _parkUnitOfMeasureBaseData.EFFDATE;
                     break;
                 }
                 case "EXPDATE":
                 {
                     if (this.CanAutoLoad(name)) this.LoadByKey();
-                    o = (object) _parkUnitOfMeasureBaseData.EXPDATE;
+                    o = _parkUnitOfMeasureBaseData.EXPDATE;
                     break;
                 }
                 case "MODBY":
                 {
                     if (this.CanAutoLoad(name)) this.LoadByKey();
-                    o = (object) _parkUnitOfMeasureBaseData.MODBY;
+                    o = _parkUnitOfMeasureBaseData.MODBY;
                     break;
                 }
                 case "MODDTTM":
                 {
                     if (this.CanAutoLoad(name)) this.LoadByKey();
-                    o = (object) _parkUnitOfMeasureBaseData.MODDTTM;
+                    o = _parkUnitOfMeasureBaseData.MODDTTM;
                     break;
                 }
                 default:

@@ -345,7 +345,7 @@ namespace Welririx.AssetManagement.Park {
         }
 
         public override Result SetDataValue(string name, object value) {
-            Result oNotValid = Result.Success;
+            Result result = Result.Success;
             switch (name.ToUpper()) {
                 case "ADDBY":
                     if (CanAutoLoad(name)) {
@@ -363,7 +363,7 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("ADDBY");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -382,7 +382,7 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("ADDDTTM");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "CODE":
@@ -401,7 +401,7 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("CODE");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "DESCRIPT":
@@ -420,7 +420,7 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("DESCRIPT");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "EFFDATE":
@@ -439,7 +439,7 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("EFFDATE");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "EXPDATE":
@@ -458,7 +458,7 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("EXPDATE");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -477,7 +477,7 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("MODBY");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -496,14 +496,14 @@ namespace Welririx.AssetManagement.Park {
                             _pARKComponentTypeBaseData.SetNotNull("MODDTTM");
                         }
                     } else {
-                        oNotValid = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:
-                    oNotValid = base.SetDataValue(name, value);
+                    result = base.SetDataValue(name, value);
                     break;
             }
-            return oNotValid;
+            return result;
         }
         
         public override void SetDefaultValues() {

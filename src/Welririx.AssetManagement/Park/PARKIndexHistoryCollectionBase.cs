@@ -81,13 +81,13 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (this.CanAutoLoad("COMPKEY")) { LoadByKey(); }; 
 				
-				bool m_sendEvent; 
-				m_sendEvent = false; 
+				bool sendEvent; 
+				sendEvent = false; 
 				if (_pARKIndexHistoryBaseData.COMPKEY != value)
 				{
 					
 					_pARKIndexHistoryBaseData.SetDirty("COMPKEY");
-					m_sendEvent = true; 
+					sendEvent = true; 
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -102,7 +102,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKIndexHistoryBaseData.COMPKEY = value;
 				}
 
-				if (m_sendEvent) { this.InternalOnPropertyChanged("COMPKEY",_pARKIndexHistoryBaseData.COMPKEY); }; 
+				if (sendEvent) { this.InternalOnPropertyChanged("COMPKEY",_pARKIndexHistoryBaseData.COMPKEY); }; 
 				
 			}
 		}
@@ -121,13 +121,13 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (this.CanAutoLoad("INDEXKEY")) { LoadByKey(); }; 
 				
-				bool m_sendEvent; 
-				m_sendEvent = false; 
+				bool sendEvent; 
+				sendEvent = false; 
 				if (_pARKIndexHistoryBaseData.INDEXKEY != value)
 				{
 					
 					_pARKIndexHistoryBaseData.SetDirty("INDEXKEY");
-					m_sendEvent = true; 
+					sendEvent = true; 
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKIndexHistoryBaseData.INDEXKEY = value;
 				}
 
-				if (m_sendEvent) { this.InternalOnPropertyChanged("INDEXKEY",_pARKIndexHistoryBaseData.INDEXKEY); }; 
+				if (sendEvent) { this.InternalOnPropertyChanged("INDEXKEY",_pARKIndexHistoryBaseData.INDEXKEY); }; 
 				
 			}
 		}
@@ -159,19 +159,19 @@ namespace Welririx.AssetManagement.Park
 			set
 			{
 				
-				bool m_sendNotify, m_sendEvent; 
-				m_sendNotify = false; 
-				m_sendEvent = false; 
+				bool sendNotify, sendEvent; 
+				sendNotify = false; 
+				sendEvent = false; 
 				if (_pARKIndexHistoryBaseData.INDHISTKEY != value)
 				{
 					
 					_pARKIndexHistoryBaseData.SetDirty("INDHISTKEY");
-					m_sendEvent = true; 
+					sendEvent = true; 
 					
 					this.IsValid = false;
 					this.IsLoaded = false;
 					
-					m_sendNotify = true; 
+					sendNotify = true; 
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -186,8 +186,8 @@ namespace Welririx.AssetManagement.Park
 					_pARKIndexHistoryBaseData.INDHISTKEY = value;
 				}
 
-				if (m_sendNotify) { this.NotifyParent(); }; 
-				if (m_sendEvent) { this.InternalOnPropertyChanged("INDHISTKEY",_pARKIndexHistoryBaseData.INDHISTKEY); }; 
+				if (sendNotify) { this.NotifyParent(); }; 
+				if (sendEvent) { this.InternalOnPropertyChanged("INDHISTKEY",_pARKIndexHistoryBaseData.INDHISTKEY); }; 
 				
 			}
 		}
@@ -206,13 +206,13 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (this.CanAutoLoad("HISTKEY")) { LoadByKey(); }; 
 				
-				bool m_sendEvent; 
-				m_sendEvent = false; 
+				bool sendEvent; 
+				sendEvent = false; 
 				if (_pARKIndexHistoryBaseData.HISTKEY != value)
 				{
 					
 					_pARKIndexHistoryBaseData.SetDirty("HISTKEY");
-					m_sendEvent = true; 
+					sendEvent = true; 
 				}
 
 				if (Component.IsEmptyValue(value))
@@ -227,7 +227,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKIndexHistoryBaseData.HISTKEY = value;
 				}
 
-				if (m_sendEvent) { this.InternalOnPropertyChanged("HISTKEY",_pARKIndexHistoryBaseData.HISTKEY); }; 
+				if (sendEvent) { this.InternalOnPropertyChanged("HISTKEY",_pARKIndexHistoryBaseData.HISTKEY); }; 
 				
 			}
 		}

@@ -143,13 +143,13 @@ namespace Welririx.AssetManagement.Park {
 				return ((Welririx.Core.Attachments.IAttachment)compref);
 			}
 			set {
-				bool IfDataChanges = false;
-				bool OnPropertyChanged = false;
+				bool dataChanged = false;
+				bool fireOnPropertyChanged = false;
 
-				IfDataChanges = (value == null && _pARKInspectionObsAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault || value != null && _pARKInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey);
-				if (IfDataChanges) {
+				dataChanged = (value == null && _pARKInspectionObsAttachmentBaseData.ATTCHMTKEY != NullDefault.IntDefault || value != null && _pARKInspectionObsAttachmentBaseData.ATTCHMTKEY != value.AttachmentKey);
+				if (dataChanged) {
 					_pARKInspectionObsAttachmentBaseData.SetDirty("ATTCHMTKEY");
-					OnPropertyChanged = true;
+					fireOnPropertyChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
 				}
@@ -161,10 +161,10 @@ namespace Welririx.AssetManagement.Park {
 					_pARKInspectionObsAttachmentBaseData.ATTCHMTKEY = value.AttachmentKey;
 				}
 				_pARKInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
-				if (IfDataChanges) {
+				if (dataChanged) {
 					this.NotifyParent();
 				}
-				if (OnPropertyChanged) {
+				if (fireOnPropertyChanged) {
 					base.InternalOnPropertyChanged("ATTCHMTKEY", _pARKInspectionObsAttachmentBaseData.ATTCHMTKEY);
 				}
 			}
@@ -184,11 +184,11 @@ namespace Welririx.AssetManagement.Park {
 				if (CanAutoLoad("DEFATTCHMT")) {
 					LoadByKey();
 				}
-				bool OnPropertyChanged = false;
+				bool fireOnPropertyChanged = false;
 
 				if (_pARKInspectionObsAttachmentBaseData.DEFATTCHMT != value) {
 					_pARKInspectionObsAttachmentBaseData.SetDirty("DEFATTCHMT");
-					OnPropertyChanged = true;
+					fireOnPropertyChanged = true;
 				}
 				if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
 					_pARKInspectionObsAttachmentBaseData.SetNull("DEFATTCHMT");
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.Park {
 					_pARKInspectionObsAttachmentBaseData.SetNotNull("DEFATTCHMT");
 					_pARKInspectionObsAttachmentBaseData.DEFATTCHMT = value;
 				}
-				if (OnPropertyChanged) {
+				if (fireOnPropertyChanged) {
 					base.InternalOnPropertyChanged("DEFATTCHMT", _pARKInspectionObsAttachmentBaseData.DEFATTCHMT);
 				}
 			}
@@ -224,13 +224,13 @@ namespace Welririx.AssetManagement.Park {
 				return ((Welririx.AssetManagement.Park.IPARKServiceInspectionObservation)compref);
 			}
 			set {
-				bool IfDataChanges = false;
-				bool OnPropertyChanged = false;
+				bool dataChanged = false;
+				bool fireOnPropertyChanged = false;
 
-				IfDataChanges = (value == null && _pARKInspectionObsAttachmentBaseData.OBSKEY != NullDefault.IntDefault || value != null && _pARKInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey);
-				if (IfDataChanges) {
+				dataChanged = (value == null && _pARKInspectionObsAttachmentBaseData.OBSKEY != NullDefault.IntDefault || value != null && _pARKInspectionObsAttachmentBaseData.OBSKEY != value.ObservationKey);
+				if (dataChanged) {
 					_pARKInspectionObsAttachmentBaseData.SetDirty("OBSKEY");
-					OnPropertyChanged = true;
+					fireOnPropertyChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
 				}
@@ -242,10 +242,10 @@ namespace Welririx.AssetManagement.Park {
 					_pARKInspectionObsAttachmentBaseData.OBSKEY = value.ObservationKey;
 				}
 				_pARKInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
-				if (IfDataChanges) {
+				if (dataChanged) {
 					this.NotifyParent();
 				}
-				if (OnPropertyChanged) {
+				if (fireOnPropertyChanged) {
 					base.InternalOnPropertyChanged("OBSKEY", _pARKInspectionObsAttachmentBaseData.OBSKEY);
 				}
 			}
@@ -270,7 +270,6 @@ namespace Welririx.AssetManagement.Park {
 
 		protected override Result CheckAllRequired() {
 			Result results = Result.Success;
-			Result retres = Result.Success;
 
 			results = base.CheckAllRequired();
 			return results;

@@ -57,7 +57,7 @@ namespace Welririx.AssetManagement.Park
 			get { return _pARKInspectionObsAttachmentBaseData.ATTCHMTKEY; }
 			set
 			{
-				bool hasNotified = false;
+				bool notifyParent = false;
 				bool fireEvent = false;
 
 				if (_pARKInspectionObsAttachmentBaseData.ATTCHMTKEY != value)
@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement.Park
 					fireEvent = true;
 					IsValid = false;
 					IsLoaded = false;
-					hasNotified = true;
+					notifyParent = true;
 				}
 
 				if (Welririx.Core.Business.Component.IsEmptyValue (value))
@@ -79,7 +79,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKInspectionObsAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 					_pARKInspectionObsAttachmentBaseData.ATTCHMTKEY = value;
 				}
-				if (hasNotified)
+				if (notifyParent)
 					NotifyParent();
 
 				if (fireEvent)
@@ -92,7 +92,7 @@ namespace Welririx.AssetManagement.Park
 			get { return _pARKInspectionObsAttachmentBaseData.OBSKEY; }
 			set
 			{
-				bool hasNotified = false;
+				bool notifyParent = false;
 				bool fireEvent = false;
 
 				if (_pARKInspectionObsAttachmentBaseData.OBSKEY != value)
@@ -101,7 +101,7 @@ namespace Welririx.AssetManagement.Park
 					fireEvent = true;
 					IsValid = false;
 					IsLoaded = false;
-					hasNotified = true;
+					notifyParent = true;
 				}
 
 				if (Welririx.Core.Business.Component.IsEmptyValue (value))
@@ -114,7 +114,7 @@ namespace Welririx.AssetManagement.Park
 					_pARKInspectionObsAttachmentBaseData.SetNotNull("OBSKEY");
 					_pARKInspectionObsAttachmentBaseData.OBSKEY = value;
 				}
-				if (hasNotified)
+				if (notifyParent)
 					NotifyParent();
 
 				if (fireEvent)

@@ -511,7 +511,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result _result = Result.Success;
-			Result _temp = Result.Success;
 			
 			// Call the parent implementation
 			_result = base.CheckAllRequired();

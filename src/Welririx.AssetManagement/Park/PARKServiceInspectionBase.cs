@@ -756,12 +756,12 @@ namespace Welririx.AssetManagement.Park {
 
         public virtual IPARKServiceInspectionAttachmentCollection InspectionAttachments {
             get {
-                IComponent tempVar = null;
-                Result rdAsInspectionAttachments = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionAttachmentCollection", "InspectionAttachments", ref tempVar);
+                IComponent rlcInspectionAttachments = null;
+                Result rdAsInspectionAttachments = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionAttachmentCollection", "InspectionAttachments", ref rlcInspectionAttachments);
                 if (rdAsInspectionAttachments[0].Code == NewChildCode) {
-                    ((IPARKServiceInspectionAttachmentCollection)(tempVar)).Inspection = _pARKServiceInspectionBaseData.INSPKEY;
+                    ((IPARKServiceInspectionAttachmentCollection)(rlcInspectionAttachments)).Inspection = _pARKServiceInspectionBaseData.INSPKEY;
                 }
-                return ((IPARKServiceInspectionAttachmentCollection)(tempVar));
+                return ((IPARKServiceInspectionAttachmentCollection)(rlcInspectionAttachments));
             }
         }
         
@@ -990,12 +990,12 @@ namespace Welririx.AssetManagement.Park {
 
         public virtual IPARKServiceInspectionObservationCollection Observations {
             get {
-                IComponent tempVar = null;
-                Result rdAsObservations = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionObservationCollection", "Observations", ref tempVar);
+                IComponent rlcObservations = null;
+                Result rdAsObservations = GetChild(@"Welririx.AssetManagement.Park.PARKServiceInspectionObservationCollection", "Observations", ref rlcObservations);
                 if (rdAsObservations[0].Code == NewChildCode) {
-                    ((IPARKServiceInspectionObservationCollection)(tempVar)).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
+                    ((IPARKServiceInspectionObservationCollection)(rlcObservations)).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
                 }
-                return ((IPARKServiceInspectionObservationCollection)(tempVar));
+                return ((IPARKServiceInspectionObservationCollection)(rlcObservations));
             }
         }
 
@@ -1387,12 +1387,12 @@ namespace Welririx.AssetManagement.Park {
         
         public virtual IPARKInspectionSampleUnitCollection SampleUnits {
             get {
-                IComponent tempVar = null;
-                Result rdAsSampleUnits = GetChild(@"Welririx.AssetManagement.Park.PARKInspectionSampleUnitCollection", "SampleUnits", ref tempVar);
+                IComponent rlcSampleUnits = null;
+                Result rdAsSampleUnits = GetChild(@"Welririx.AssetManagement.Park.PARKInspectionSampleUnitCollection", "SampleUnits", ref rlcSampleUnits);
                 if (rdAsSampleUnits[0].Code == NewChildCode) {
-                    ((IPARKInspectionSampleUnitCollection)(tempVar)).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
+                    ((IPARKInspectionSampleUnitCollection)(rlcSampleUnits)).InspectionKey = _pARKServiceInspectionBaseData.INSPKEY;
                 }
-                return ((IPARKInspectionSampleUnitCollection)(tempVar));
+                return ((IPARKInspectionSampleUnitCollection)(rlcSampleUnits));
             }
         }
 
@@ -1489,8 +1489,8 @@ namespace Welririx.AssetManagement.Park {
         public override bool IsEffective {
             get {
                 if ((this.ExpireDate != NullDefault.DateTimeDefault)) {
-                    System.DateTime utcToday = System.DateTime.Now;
-                    if ((this.ExpireDate.Date < utcToday.Date)) {
+                    System.DateTime now = System.DateTime.Now;
+                    if ((this.ExpireDate.Date < now.Date)) {
                         return false;
                     }
                 }
@@ -1513,7 +1513,6 @@ namespace Welririx.AssetManagement.Park {
         
         protected override Result CheckAllRequired() {
             Result rRet = Result.Success;
-            Result rd = Result.Success;
             rRet = base.CheckAllRequired();
             if ((this.IsNull("INSPKEY") && (this.ComponentStatus != ComponentProcessStatus.New))) {
                 rRet = rRet.Add(new Result(884002923055462, ResultSeverity.Error, this.LoadLocalString("Component_ErrorRequired", new string[] { "InspectionNumber", "PARKServiceInspection"})));

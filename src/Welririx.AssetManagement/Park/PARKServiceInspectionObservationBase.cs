@@ -1397,7 +1397,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result oRequiredErrors = Result.Success;
-			Result oIndividualErrors = Result.Success;
 			oRequiredErrors = base.CheckAllRequired();
 			if (IsNull("OBSKEY") && this.ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Inserting)
 				oRequiredErrors = oRequiredErrors.Add(new Result(8739007L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ObservationKey", "PARKServiceInspectionObservation")));

@@ -673,8 +673,8 @@ namespace Welririx.AssetManagement.Park
 			{
 				if (this.ExpireDate != NullDefault.DateTimeDefault)
 				{
-					DateTime utcToday = DateTime.Now;
-					if (this.ExpireDate.Date < utcToday.Date)
+					DateTime now = DateTime.Now;
+					if (this.ExpireDate.Date < now.Date)
 					{
 						return false;
 					}

@@ -204,7 +204,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result success = Result.Success;
 			result = base.CheckAllRequired();
 			return result;
 		}
@@ -213,16 +212,16 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result success = Result.Success;
+			Result childResult = Result.Success;
 			result = base.CheckChildrenInDatabase();
 
 			if (this.ComponentType != null)
 			{
-				success = this.ComponentType.CheckInDatabase();
-				if (success.IsSuccess == false)
+				childResult = this.ComponentType.CheckInDatabase();
+				if (childResult.IsSuccess == false)
 				{
 					result = result.Add(new Result(8050000, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord", "ComponentType")));
-					result = result.Add(success);
+					result = result.Add(childResult);
 				}
 				else if (this.IsDirty("COMPTYPE") && !this.ComponentType.IsEffective && this.ComponentType.IsLoaded == true)
 				{
@@ -237,11 +236,11 @@ namespace Welririx.AssetManagement.Park
 
 			if (this.InspectionType != null)
 			{
-				success = this.InspectionType.CheckInDatabase();
-				if (success.IsSuccess == false)
+				childResult = this.InspectionType.CheckInDatabase();
+				if (childResult.IsSuccess == false)
 				{
 					result = result.Add(new Result(8050001, ResultSeverity.Critical, this.LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
-					result = result.Add(success);
+					result = result.Add(childResult);
 				}
 				else if (this.IsDirty("INSPTYPEKEY") && !this.InspectionType.IsEffective && this.InspectionType.IsLoaded == true)
 				{
@@ -474,8 +473,7 @@ namespace Welririx.AssetManagement.Park
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string hashKey = name.ToUpper();
-			switch (hashKey)
+			switch (name.ToUpper())
 			{
 				case "ADDBY":
 					// hydrate the data from the underlying DB via the key

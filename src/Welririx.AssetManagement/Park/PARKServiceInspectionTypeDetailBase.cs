@@ -160,15 +160,15 @@ namespace Welririx.AssetManagement.Park
 			}
 			set
 			{
-				bool rDirty = false;
-				bool notify = false;
+				bool notifyParent = false;
+				bool fireOnPropertyChanged = false;
 				if ((value == null && _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value.InspectionTypeKey))
 				{
 					_pARKServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
-					notify = true;
+					fireOnPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					rDirty = true;
+					notifyParent = true;
 				}
 
 				if (value == null || value.InspectionTypeKey == 0)
@@ -184,11 +184,11 @@ namespace Welririx.AssetManagement.Park
 
 				_pARKServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
 
-				if (rDirty)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
-				if (notify)
+				if (fireOnPropertyChanged)
 				{
 					InternalOnPropertyChanged("INSPTYPEKEY", _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 				}
@@ -223,15 +223,15 @@ namespace Welririx.AssetManagement.Park
 			}
 			set
 			{
-				bool rDirty = false;
-				bool notify = false;
+				bool notifyParent = false;
+				bool fireOnPropertyChanged = false;
 				if ((value == null && _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY != NullDefault.IntDefault) || (value != null && _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value.ServiceInspDetailKey))
 				{
 					_pARKServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
-					notify = true;
+					fireOnPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					rDirty = true;
+					notifyParent = true;
 				}
 
 				if (value == null || value.ServiceInspDetailKey == 0)
@@ -247,11 +247,11 @@ namespace Welririx.AssetManagement.Park
 
 				_pARKServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
 
-				if (rDirty)
+				if (notifyParent)
 				{
 					NotifyParent();
 				}
-				if (notify)
+				if (fireOnPropertyChanged)
 				{
 					InternalOnPropertyChanged("INSPDETAILKEY", _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 				}
@@ -289,7 +289,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result r = Result.Success;
-			Result temp = Result.Success;
 
 			r = base.CheckAllRequired();
 
@@ -302,17 +301,17 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result r = Result.Success;
-			Result temp = Result.Success;
+			Result childResult = Result.Success;
 
 			r = base.CheckChildrenInDatabase();
 
 			if (this.InspectionType != null)
 			{
-				temp = this.InspectionType.CheckInDatabase();
-				if (temp.IsSuccess == false)
+				childResult = this.InspectionType.CheckInDatabase();
+				if (childResult.IsSuccess == false)
 				{
 					r = r.Add(new Result(6039000, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "InspectionType")));
-					r = r.Add(temp);
+					r = r.Add(childResult);
 				}
 				else if (this.IsDirty("INSPTYPEKEY"))
 				{
@@ -333,11 +332,11 @@ namespace Welririx.AssetManagement.Park
 
 			if (this.ServiceInspectionDetail != null)
 			{
-				temp = this.ServiceInspectionDetail.CheckInDatabase();
-				if (temp.IsSuccess == false)
+				childResult = this.ServiceInspectionDetail.CheckInDatabase();
+				if (childResult.IsSuccess == false)
 				{
 					r = r.Add(new Result(6039001, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", "ServiceInspectionDetail")));
-					r = r.Add(temp);
+					r = r.Add(childResult);
 				}
 				else if (this.IsDirty("INSPDETAILKEY"))
 				{

@@ -84,15 +84,15 @@ namespace Welririx.AssetManagement.Park
             get  { return _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY; }
             set 
 				{
-					bool rDirty = false;
-					bool notify = false;
+					bool notifyParent = false;
+					bool fireOnPropertyChanged = false;
 					if ( _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY != value )
 					{
 						_pARKServiceInspectionTypeDetailBaseData.SetDirty("INSPTYPEKEY");
-						notify = true;
+						fireOnPropertyChanged = true;
 						IsValid = false;
 						IsLoaded = false;
-						rDirty = true;
+						notifyParent = true;
 					}
 
                     if (Component.IsEmptyValue(value))
@@ -106,11 +106,11 @@ namespace Welririx.AssetManagement.Park
 						_pARKServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
                         _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY = value;
 					}
-					if ( rDirty )
+					if ( notifyParent )
 					{
 						NotifyParent();
 					}
-					if ( notify )
+					if ( fireOnPropertyChanged )
 					{
 					   InternalOnPropertyChanged( "INSPTYPEKEY",  _pARKServiceInspectionTypeDetailBaseData.INSPTYPEKEY);
 					}
@@ -126,15 +126,15 @@ namespace Welririx.AssetManagement.Park
             get  { return _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY; }
             set 
 				{
-					bool rDirty = false;
-					bool notify = false;
+					bool notifyParent = false;
+					bool fireOnPropertyChanged = false;
 					if ( _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY != value )
 					{
 						_pARKServiceInspectionTypeDetailBaseData.SetDirty("INSPDETAILKEY");
-						notify = true;
+						fireOnPropertyChanged = true;
 						IsValid = false;
 						IsLoaded = false;
-						rDirty = true;
+						notifyParent = true;
 					}
 
                     if (Component.IsEmptyValue(value))
@@ -148,11 +148,11 @@ namespace Welririx.AssetManagement.Park
 						_pARKServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
                         _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY = value;
 					}
-					if ( rDirty )
+					if ( notifyParent )
 					{
 						NotifyParent();
 					}
-					if ( notify )
+					if ( fireOnPropertyChanged )
 					{
 					   InternalOnPropertyChanged( "INSPDETAILKEY",  _pARKServiceInspectionTypeDetailBaseData.INSPDETAILKEY);
 					}

@@ -485,7 +485,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result oRequiredErrors = Result.Success;
-			Result oIndividualErrors = Result.Success;
 			oRequiredErrors = base.CheckAllRequired();
 
 			return oRequiredErrors;

@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement.Park
 		public override void SetDefaultValues()
 		{
 
-			// Initialise through IBabelBrick
+			// Initialise through IComponentData
 			_pARKServiceInspectionTypeObSeverityBaseData.ADDBY = NullDefault.StringDefault;
 			_pARKServiceInspectionTypeObSeverityBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 			_pARKServiceInspectionTypeObSeverityBaseData.MODBY = NullDefault.StringDefault;

@@ -778,7 +778,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result oRequiredErrors = Result.Success;
-			Result oIndividualErrors = Result.Success;
 			oRequiredErrors = base.CheckAllRequired();
 
 			 return oRequiredErrors;

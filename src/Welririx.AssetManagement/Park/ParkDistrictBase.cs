@@ -229,7 +229,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result oResult = Result.Success;
 
 			result = base.CheckAllRequired();
 
@@ -239,7 +238,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result oResult = Result.Success;
 
 			result = base.CheckChildrenInDatabase();
 

@@ -93,7 +93,6 @@ namespace Welririx.AssetManagement.Park
         protected override Result CheckAllRequired()
         {
 			Result result = Result.Success;
-			Result success = Result.Success;
             result = base.CheckAllRequired();
             return result;
         }
@@ -102,7 +101,6 @@ namespace Welririx.AssetManagement.Park
         protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result success = Result.Success;
             result = base.CheckChildrenInDatabase();
             return result;
 		}
@@ -199,7 +197,6 @@ namespace Welririx.AssetManagement.Park
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
 			Result result = Result.Success;
-			Result success = Result.Success;
 			return result;
 		}
 		#endregion	
@@ -373,8 +370,7 @@ namespace Welririx.AssetManagement.Park
         public override Result SetDataValue(string name, object value)
         {
             Result result = Result.Success;
-            string hashKey = name.ToUpper();
-            switch (hashKey)
+            switch (name.ToUpper())
             {
                 case "ADDBY":
                     // hydrate the data from the underlying DB via the key

@@ -190,7 +190,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckAllRequired()
 		{
 			Result rslt = Result.Success;
-			Result rsltLocalized = Result.Success;
 			rslt = base.CheckAllRequired();
 			return rslt;
 		}
@@ -202,7 +201,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result rslt = Result.Success;
-			Result rsltLocalized = Result.Success;
 			rslt = base.CheckChildrenInDatabase();
 			return rslt;
 		}

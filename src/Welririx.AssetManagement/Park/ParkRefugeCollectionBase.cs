@@ -62,14 +62,14 @@ namespace Welririx.AssetManagement.Park {
         return this._parkRefugeBaseData.CODE;
       }
       set {
-        bool flag = false;
-        bool flag2 = false;
+        bool notifyParent = false;
+        bool fireOnPropertyChanged = false;
         if ((this._parkRefugeBaseData.CODE != value)) {
           this._parkRefugeBaseData.SetDirty("CODE");
-          flag2 = true;
+          fireOnPropertyChanged = true;
           this.IsValid = false;
           this.IsLoaded = false;
-          flag = true;
+          notifyParent = true;
         }
         if (Component.IsEmptyValue(value)) {
           this._parkRefugeBaseData.SetNull("CODE");
@@ -78,10 +78,10 @@ namespace Welririx.AssetManagement.Park {
           this._parkRefugeBaseData.SetNotNull("CODE");
           this._parkRefugeBaseData.CODE = value;
         }
-        if (flag) {
+        if (notifyParent) {
           this.NotifyParent();
         }
-        if (flag2) {
+        if (fireOnPropertyChanged) {
           this.InternalOnPropertyChanged("CODE", this._parkRefugeBaseData.CODE);
         }
       }

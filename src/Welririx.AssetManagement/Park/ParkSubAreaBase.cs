@@ -85,7 +85,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Welririx.Core.Result CheckAllRequired()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oResultChild = Welririx.Core.Result.Success;
 				
 			oResult = base.CheckAllRequired();
 			return oResult;
@@ -94,7 +93,6 @@ namespace Welririx.AssetManagement.Park
 		protected override Welririx.Core.Result CheckChildrenInDatabase()
 		{
 			Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-			Welririx.Core.Result oResultChild = Welririx.Core.Result.Success;
 				
 			oResult = base.CheckChildrenInDatabase();
 			return oResult;

@@ -243,7 +243,7 @@ namespace Welririx.AssetManagement.Park
 		}
 
 		/// <summary>
-		/// <para>Gets the IComponentDataRelated data store for this component.</para>
+		/// <para>Gets the IComponentData data store for this component.</para>
 		/// </summary>
 		[ClientVisibility(ClientVisibility.VisibilityLevel.NotVisible)]
 		public override IComponentData UnderlyingDataStore 

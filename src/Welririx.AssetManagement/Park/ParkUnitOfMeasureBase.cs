@@ -347,12 +347,12 @@ namespace Welririx.AssetManagement.Park
 
 
         /// <summary>
-        /// Given the common ID of a <see cref="Welririx.Core.RelationPool.FKRelationship"/> for a child
+        /// Given the common ID of a <see cref="Welririx.Core.Data.CRelation"/> for a child
         /// component collection, determines the name of the table for the child component.
         /// This static method is used by other static methods.
         /// </summary>
-        /// <param name="sFKCommonID">The FKCommonID of the <see cref="Welririx.Core.RelationPool.FKRelationship"/>.</param>
-        /// <returns>Name of the other table in the <see cref="Welririx.Core.RelationPool.FKRelationship"/>,
+        /// <param name="sFKCommonID">The FKCommonID of the <see cref="Welririx.Core.Data.CRelation"/>.</param>
+        /// <returns>Name of the other table in the <see cref="Welririx.Core.Data.CRelation"/>,
         /// or null when this component has no child collections.</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {

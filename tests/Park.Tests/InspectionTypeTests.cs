@@ -56,7 +56,7 @@ namespace Park.Tests
 			Assert.True(typeComp.UpdateComponentInspLink().IsSuccess);
 
 			Assert.Equal(new long[] { 28011 }, Codes(type.SetDataValue("INSPTYPE", 1)));
-			Assert.Equal(new long[] { (long)DatabaseError.APIProcessErrors }, Codes(high.SetDataValue("SEVERITY", 1)));
+			Assert.Equal(new long[] { (long)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE }, Codes(high.SetDataValue("SEVERITY", 1)));
 
 			Assert.True(typeComp.DeleteComponentInspLink().IsSuccess);
 			Assert.True(typeDetail.DeleteServiceInspTypeDetailLink().IsSuccess);

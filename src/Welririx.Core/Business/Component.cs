@@ -32,17 +32,17 @@ namespace Welririx.Core.Business
 
 		public virtual Result Add()
 		{
-			return InTransaction("A_Component", 2031, AddInternal);
+			return InTransaction("A_Component", (long)DatabaseError.APIComponentAddFailed, AddInternal);
 		}
 
 		public virtual Result Update()
 		{
-			return InTransaction("U_Component", 2032, UpdateInternal);
+			return InTransaction("U_Component", (long)DatabaseError.APIComponentUpdateFailed, UpdateInternal);
 		}
 
 		public virtual Result Delete()
 		{
-			return InTransaction("D_Component", 2033, DeleteInternal);
+			return InTransaction("D_Component", (long)DatabaseError.APIComponentDeleteFailed, DeleteInternal);
 		}
 
 		/// <summary>Runs work in a named transaction: commits when it succeeds, rolls back when it fails or throws.</summary>

@@ -106,7 +106,7 @@ namespace Welririx.Core.Business
 			}
 			if (value != null && !field.FieldType.IsInstanceOfType(value))
 			{
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, field.FieldType.FullName, Convert.ToString(value)));
+				return new Result((int)CoreErrors.COMPONENT_ERROR_INVALIDDATAVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, field.FieldType.FullName, Convert.ToString(value)));
 			}
 			if (CanAutoLoad(name)) LoadByKey();
 

@@ -191,7 +191,7 @@ namespace Welririx.Core.Data
 					List<object> keys = new List<object>();
 					foreach (string key in table.PrimaryKeyColl)
 					{
-						keys.Add(table.Columns[key].DataType == "I" ? (object)1 : " ");
+						keys.Add(table.Columns[key].DataType == "I" ? 1 : " ");
 					}
 					result = Execute("INSERT INTO [" + table.Name + "] ([" + string.Join("], [", table.PrimaryKeyColl) + "]) VALUES (" + ParameterList(keys.Count) + ")", keys, out rows);
 				}

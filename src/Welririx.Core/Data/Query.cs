@@ -186,10 +186,7 @@ namespace Welririx.Core.Data
 			return schema.Resolve(commonIdPath, true, out alias, out column);
 		}
 	}
-}
 
-namespace Welririx.Core.Data
-{
 	/// <summary>Runs selects over the tables of a schema.</summary>
 	public class DataSource
 	{

@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement
 		/// <summary>Adds the COMP row (which gives the key when none is set) and the row of the kind's table.</summary>
 		public override Result Add()
 		{
-			return InTransaction("A_CompoundAsset", 2031, delegate
+			return InTransaction("A_CompoundAsset", (long)DatabaseError.APIComponentAddFailed, delegate
 			{
 				if (!IsNull("COMPKEY"))
 				{
@@ -134,7 +134,7 @@ namespace Welririx.AssetManagement
 		/// <summary>Updates the row of the kind's table and the COMP row, read first when it is not loaded.</summary>
 		public override Result Update()
 		{
-			return InTransaction("U_CompoundAsset", 2032, delegate
+			return InTransaction("U_CompoundAsset", (long)DatabaseError.APIComponentUpdateFailed, delegate
 			{
 				Result result = UpdateInternal();
 				if (result.IsSuccess)
@@ -150,7 +150,7 @@ namespace Welririx.AssetManagement
 		/// <summary>Deletes the row of the kind's table and the COMP row.</summary>
 		public override Result Delete()
 		{
-			return InTransaction("D_CompoundAsset", 2033, delegate
+			return InTransaction("D_CompoundAsset", (long)DatabaseError.APIComponentDeleteFailed, delegate
 			{
 				Result result = DeleteInternal();
 				if (result.IsSuccess)

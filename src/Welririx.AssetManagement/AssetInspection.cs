@@ -287,7 +287,7 @@ namespace Welririx.AssetManagement
 			IComponent child = null;
 			if (IsNull(column))
 			{
-				SetDataValue(column, DataField(column).FieldType == typeof(int) ? (object)1 : " ");
+				SetDataValue(column, DataField(column).FieldType == typeof(int) ? 1 : " ");
 			}
 			Result result = GetChild(moniker, property, ref child, true);
 			if (result[0].Code == NewChildCode)
@@ -307,7 +307,7 @@ namespace Welririx.AssetManagement
 			if (value == null)
 			{
 				RemoveChild(moniker, property);
-				SetDataValue(column, DataField(column).FieldType == typeof(int) ? (object)1 : " ");
+				SetDataValue(column, DataField(column).FieldType == typeof(int) ? 1 : " ");
 			}
 			else
 			{
